@@ -1,0 +1,33 @@
+using DiscordJinro.Properties;
+
+namespace DiscordJinro
+{
+	/// <summary>
+	/// GM command format: player, then command, then target, each split at the first separator.
+	/// </summary>
+	public class GmCommand : Command
+	{
+		public GmCommand(Discord.WebSocket.SocketMessage message, string text)
+		{
+			Message = message;
+			this.text = text;
+			string[] split = Text.Split(Resources.CommandSplit.ToCharArray(), 2);
+			// An unknown player leaves Player and Channel null.
+			Player = JinroGame.GetPlayer(split[0]);
+			if (Player != null) Channel = Player.Channel;
+			if (split.Length == 2)
+			{
+				string[] split2 = split[1].Split(Resources.CommandSplit.ToCharArray(), 2);
+				name = split2[0];
+				if (split2.Length == 2)
+				{
+					targetText = split2[1];
+					Target = JinroGame.GetPlayer(targetText);
+				}
+			}
+			// With no command part, name stays empty and both enums keep their defaults.
+			if (System.Enum.TryParse(name, out GameCommand gc)) GameCommand = gc;
+			if (System.Enum.TryParse(name, out Ability pc)) Ability = pc;
+		}
+	}
+}
