@@ -5,6 +5,25 @@ using DiscordJinro.Properties;
 namespace DiscordJinro
 {
 	/// <summary>
+	/// The first word of a chat line is parsed by name; なし is the value left when it is no command.
+	/// </summary>
+	public enum Ability
+	{
+		なし,
+		希望,
+		確認,
+		離席,
+		復帰,
+		投票,
+		噛み,
+		占い,
+		護衛,
+		霊能,
+		道連,
+		発砲,
+	}
+
+	/// <summary>
 	/// Parallel lists of ability and target; index i of Keys pairs with index i of Values, and
 	/// duplicate keys are allowed.
 	/// </summary>

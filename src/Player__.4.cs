@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Timers;
-using static DiscordJinro.Setting;
 
 namespace DiscordJinro
 {
