@@ -9,6 +9,7 @@ namespace DiscordJinro
 	{
 		public GmCommand(Discord.WebSocket.SocketMessage message, string text)
 		{
+			isGm = true;
 			Message = message;
 			this.text = text;
 			string[] split = Text.Split(Resources.CommandSplit.ToCharArray(), 2);

@@ -146,10 +146,12 @@ namespace DiscordJinro
 
                     int count = 0, countCount = 100;
                     // Retries up to 100 times while the GM still ends up with an excluded role.
-                    // Players who already hold a role are not reset between tries, so later tries
-                    // only affect players whose role is still なし.
+                    // Every player's role is reset at the start of each try, so each try deals the
+                    // whole deck anew.
                     do
                     {
+                        foreach (JinroPlayer jinroPlayer in PlayerList) jinroPlayer.Job = Job.なし;
+
                         List<Job> jobList = new List<Job>(JobList);
 
                         foreach (JinroPlayer jinroPlayer in PlayerList.Where(x => x.RequestJob != Job.なし && JobList.Any(y => y == x.RequestJob)).OrderBy(x => Guid.NewGuid()))

@@ -82,7 +82,7 @@ namespace DiscordJinro
             }
         }
         /// <summary>
-        /// The start message goes out only for the Start button and only if the timer setting is
+        /// The start message goes out only for the manual 再生 button and only if the timer setting is
         /// on. An immediate tick follows so the first mark is not missed.
         /// </summary>
         public async Task TimerStart(TimerButton timerButton)
@@ -91,7 +91,7 @@ namespace DiscordJinro
 
             if (Settings.ChbTimer)
             {
-                if (timerButton == TimerButton.Start)
+                if (timerButton == TimerButton.Manual)
                 {
                     string message = Static.Rep(Properties.GameMessages.TickStart, MinuteText, SecondText);
                     Log(message);
@@ -107,7 +107,7 @@ namespace DiscordJinro
             tick = false;
             // A manual stop is announced only with the timer setting on. A natural expiry always
             // runs the time-up handling.
-            if (Settings.ChbTimer && timerButton == TimerButton.Start)
+            if (Settings.ChbTimer && timerButton == TimerButton.Manual)
             {
                 string message = Static.Rep(Properties.GameMessages.TickStop, MinuteText, SecondText);
                 Log(message);

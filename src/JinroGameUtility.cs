@@ -180,12 +180,12 @@ namespace DiscordJinro
             if (wolf == 0)
             {
                 // 人狼がいなければ、妖狐の有無で決まる。
-                result = (cursed == 0 ? Camp.村 : Camp.妖狐);
+                result = (cursed == 0 ? Camp.村人 : Camp.妖狐);
             }
             // 村人の数が人狼の数以下であれば人狼陣営の勝利。
             else if (village <= wolf)
             {
-                result = (cursed == 0 ? Camp.狼 : Camp.妖狐);
+                result = (cursed == 0 ? Camp.人狼 : Camp.妖狐);
             }
 
             return result;
