@@ -1,5 +1,9 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using Discord.StandIn;
 using DiscordJinro;
 using DiscordJinro.Properties;
@@ -47,6 +51,47 @@ namespace DiscordJinro.Tests
         }
 
         public string Last(string channel) => Server.GetMessages(channel).Last().Content;
+
+        /// <summary>
+        /// Starts a game as StartForm's ゲーム開始 does: the owner is the GM (第一犠牲者) and the
+        /// game has the owner and the first members as players, one for each role given.
+        /// </summary>
+        public async Task<JinroGame> Start(params Job[] jobs)
+        {
+            JinroGame game = NewGame();
+            foreach (var user in new[] { Server.Guild.Owner }.Concat(Client.Instance.DiscordClient.UserList.Where(x => x != Server.Guild.Owner)).Take(jobs.Length))
+            {
+                await game.参加(user, true, true);
+            }
+            game.GmId = Server.Guild.Owner.Id;
+            game.JobList = jobs.ToList();
+            game.JobLackList = new List<Job>();
+            await game.Progress(Time.開始前);
+            Server.WaitIdle();
+            return game;
+        }
+
+        public JinroPlayer Player(JinroGame game, string name) => game.PlayerList.First(x => x.Name == name);
+
+        /// <summary>
+        /// Answers the next message box with the given result, as the GM's click would.
+        /// </summary>
+        public static void Answer(DialogResult result)
+        {
+            new Thread(() =>
+            {
+                for (int i = 0; i < 200; i++)
+                {
+                    Thread.Sleep(50);
+                    Form form;
+                    try { form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().FullName.Contains("MessageBox")); }
+                    catch (InvalidOperationException) { continue; }
+                    if (form == null) continue;
+                    form.BeginInvoke((Action)(() => form.DialogResult = result));
+                    return;
+                }
+            }) { IsBackground = true }.Start();
+        }
     }
 
     [CollectionDefinition("Server")]
