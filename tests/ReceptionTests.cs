@@ -1,15 +1,62 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
+using System.Windows.Forms;
+using DiscordJinro.Properties;
 using Xunit;
 
 namespace DiscordJinro.Tests
 {
     [Collection("Server")]
-    public class ReceptionTests
+    public class ReceptionTests : IDisposable
     {
         readonly ServerFixture fixture;
+        readonly bool autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
 
-        public ReceptionTests(ServerFixture fixture) { this.fixture = fixture; }
+        /// <summary>
+        /// Under Mono every control, a message box too, installs a WinForms synchronization context
+        /// on the thread that creates it, and the next await there waits for a message loop. A
+        /// message box shown by a handler on the stand-in's event thread would so stop the server;
+        /// the tests here turn that off while they run.
+        /// </summary>
+        public ReceptionTests(ServerFixture fixture)
+        {
+            this.fixture = fixture;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
+        public void Dispose() => WindowsFormsSynchronizationContext.AutoInstall = autoInstall;
+
+        /// <summary>
+        /// Answers the next message boxes in turn, one result each, as the GM's clicks would, and
+        /// lists their captions as they are answered.
+        /// </summary>
+        public static List<string> Answers(params DialogResult[] results)
+        {
+            var captions = new List<string>();
+            new Thread(() =>
+            {
+                var answered = new HashSet<Form>();
+                foreach (DialogResult result in results)
+                {
+                    for (int i = 0; i < 200; i++)
+                    {
+                        Thread.Sleep(50);
+                        Form form;
+                        try { form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().FullName.Contains("MessageBox") && !answered.Contains(x)); }
+                        catch (InvalidOperationException) { continue; }
+                        if (form == null) continue;
+                        answered.Add(form);
+                        lock (captions) captions.Add(form.Text);
+                        form.BeginInvoke((Action)(() => form.DialogResult = result));
+                        break;
+                    }
+                }
+            }) { IsBackground = true }.Start();
+            return captions;
+        }
 
         [Fact]
         public async Task MembersJoinWhileReceptionIsOpen()
@@ -25,6 +72,66 @@ namespace DiscordJinro.Tests
 
             Assert.Equal(new[] { "アリス", "ボブ" }, game.PlayerList.Select(x => x.Name));
             Assert.Contains("ボブ", fixture.Last("全体"));
+        }
+
+        [Fact]
+        public async Task MembersLeaveInTheGeneralChannelOrByDmOnceTheGmConfirms()
+        {
+            JinroGame game = fixture.NewGame();
+            await game.Reception(true);
+            fixture.Post("アリス", "全体", "参加");
+            fixture.Post("ボブ", "全体", "参加");
+
+            Answers(DialogResult.No);
+            fixture.Post("アリス", "全体", "削除");
+            Assert.Equal(2, game.PlayerList.Count);
+
+            // Yes removes the entry; Cancel leaves the player's channel as it is.
+            Answers(DialogResult.Yes, DialogResult.Cancel);
+            fixture.Post("アリス", "全体", "削除");
+            Assert.Equal(new[] { "ボブ" }, game.PlayerList.Select(x => x.Name));
+            Assert.Equal(Static.Rep(GameMessages.PlayerRemove, "アリス", 1), fixture.Last("全体"));
+
+            Answers(DialogResult.Yes, DialogResult.Cancel);
+            fixture.Server.DirectMessage("ボブ", "削除");
+            fixture.Server.WaitIdle();
+            Assert.Empty(game.PlayerList);
+        }
+
+        [Fact]
+        public async Task JoinIsRefusedForATakenNameABadCharacterOrAThirtyFirstPlayer()
+        {
+            JinroGame game = fixture.NewGame();
+            await game.Reception(true);
+            fixture.Post("アリス", "全体", "参加");
+            fixture.Post("アリス", "全体", "参加");
+            Assert.Single(game.PlayerList);
+            Assert.Equal(Static.Rep(GameMessages.PlayerNameDuplicationError, "アリス", "アリス"), fixture.Last("全体"));
+
+            try
+            {
+                // A prohibited character and a command separator.
+                foreach (string bad in new[] { "%", "→" })
+                {
+                    fixture.Server.SetNickname("ボブ", $"ボ{bad}ブ");
+                    fixture.Post("ボブ", "全体", "参加");
+                    Assert.Single(game.PlayerList);
+                    Assert.Equal(Static.Rep(GameMessages.PlayerNameFormatError, $"ボ{bad}ブ", "ボブ", bad), fixture.Last("全体"));
+                }
+            }
+            finally
+            {
+                fixture.Server.SetNickname("ボブ", "");
+                fixture.Server.WaitIdle();
+            }
+
+            for (int i = 2; i <= 30; i++)
+            {
+                await game.参加($"NPC{i}", false);
+            }
+            fixture.Post("キャロル", "全体", "参加");
+            Assert.Equal(30, game.PlayerList.Count);
+            Assert.Equal(Static.Rep(GameMessages.PlayerMaxError, "キャロル", "キャロル", 30), fixture.Last("全体"));
         }
     }
 }
