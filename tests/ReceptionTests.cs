@@ -10,24 +10,10 @@ using Xunit;
 namespace DiscordJinro.Tests
 {
     [Collection("Server")]
-    public class ReceptionTests : IDisposable
+    public class ReceptionTests
     {
         readonly ServerFixture fixture;
-        readonly bool autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
-
-        /// <summary>
-        /// Under Mono every control, a message box too, installs a WinForms synchronization context
-        /// on the thread that creates it, and the next await there waits for a message loop. A
-        /// message box shown by a handler on the stand-in's event thread would so stop the server;
-        /// the tests here turn that off while they run.
-        /// </summary>
-        public ReceptionTests(ServerFixture fixture)
-        {
-            this.fixture = fixture;
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-        }
-
-        public void Dispose() => WindowsFormsSynchronizationContext.AutoInstall = autoInstall;
+        public ReceptionTests(ServerFixture fixture) { this.fixture = fixture; }
 
         /// <summary>
         /// Answers the next message boxes in turn, one result each, as the GM's clicks would, and

@@ -11,22 +11,10 @@ using Xunit;
 namespace DiscordJinro.Tests
 {
     [Collection("Server")]
-    public class StartTests : IDisposable
+    public class StartTests
     {
         readonly ServerFixture fixture;
-        readonly bool autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
-
-        /// <summary>
-        /// StartForm is shown on the test thread; see ReceptionTests for why Mono's WinForms
-        /// synchronization context stays off meanwhile.
-        /// </summary>
-        public StartTests(ServerFixture fixture)
-        {
-            this.fixture = fixture;
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-        }
-
-        public void Dispose() => WindowsFormsSynchronizationContext.AutoInstall = autoInstall;
+        public StartTests(ServerFixture fixture) { this.fixture = fixture; }
 
         static T Field<T>(StartForm form, string name) => (T)typeof(StartForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
