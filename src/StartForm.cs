@@ -106,9 +106,12 @@ namespace DiscordJinro
                         if (jinroPlayer.Job == Job.村人)
                         {
                             // 村人の人数は管理人で設定するため、DataGridViewCellをTextBoxにして変更できないようにして、色も変える
-                            row.Cells[colMinus] = new DataGridViewTextBoxCell();
+                            // RemoveAt then Insert replaces the cell; Mono's indexer setter inserts instead, shifting the lack cell.
+                            row.Cells.RemoveAt(colMinus);
+                            row.Cells.Insert(colMinus, new DataGridViewTextBoxCell());
                             row.Cells[colMinus].Style.BackColor = Color.White;
-                            row.Cells[colPlus] = new DataGridViewTextBoxCell();
+                            row.Cells.RemoveAt(colPlus);
+                            row.Cells.Insert(colPlus, new DataGridViewTextBoxCell());
                             row.Cells[colPlus].Style.BackColor = Color.White;
                         }
                         else if (!jinroPlayer.IsLack)
