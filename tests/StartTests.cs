@@ -52,7 +52,7 @@ namespace DiscordJinro.Tests
         {
             JinroGame game = fixture.NewGame();
             await game.Reception(true);
-            foreach (string name in new[] { "アリス", "GM", "ボブ", "キャロル" })
+            foreach (string name in new[] { "アリス", "GM", "ボブ", "キャロル", "デイブ" })
             {
                 fixture.Post(name, "全体", "参加");
             }
@@ -65,8 +65,6 @@ namespace DiscordJinro.Tests
             // TsmiStart_Click: close reception and requests, StartForm, then the first step.
             await game.Reception(false);
             await game.Request(false);
-            // No 村人: Mono's grid inserts a cell where StartForm's constructor replaces the 村人
-            // row's −/+ cells, so under Mono a start with 村人 throws InvalidCastException.
             DialogResult result = ShowStartForm(form =>
             {
                 Field<ComboBox>(form, "CobGm").SelectedValue = fixture.Server.Guild.Owner.Id.ToString();
@@ -85,7 +83,7 @@ namespace DiscordJinro.Tests
             Assert.Equal(Time.配布, game.Time);
             Assert.Equal(fixture.Server.Guild.Owner.Id, game.Gm.Id);
             Assert.NotEqual(Job.人狼, game.Gm.Job);
-            Assert.Equal(new[] { Job.人狼, Job.占い師, Job.霊能, Job.狂人 }.OrderBy(x => x), game.PlayerList.Select(x => x.Job).OrderBy(x => x));
+            Assert.Equal(new[] { Job.村人, Job.人狼, Job.占い師, Job.霊能, Job.狂人 }.OrderBy(x => x), game.PlayerList.Select(x => x.Job).OrderBy(x => x));
             foreach (JinroPlayer player in game.PlayerList)
             {
                 // The owner (GM) sees every channel already and gets no overwrite.
