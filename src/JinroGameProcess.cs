@@ -514,6 +514,10 @@ namespace DiscordJinro
 
                     // A runoff limits the next round's candidates to the tied players.
                     VoteList = VoteMost;
+                    foreach (JinroPlayer player in AlivePlayerList)
+                    {
+                        player.VotePlayerList = Static.Own(VoteList, new[] { player.Id });
+                    }
                 }
             }
         }

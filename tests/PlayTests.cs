@@ -208,6 +208,29 @@ namespace DiscordJinro.Tests
         }
 
         [Fact]
+        public async Task ARunoffOffersOnlyTheTiedPlayers()
+        {
+            try
+            {
+                JinroGame game = await TieGame(false, false, true);
+                Assert.Contains(Static.Rep(GameMessages.VoteRevoteRunoff, 1), fixture.Last("全体"));
+                await Next(game);
+                Assert.Equal(Time.投票, game.Time);
+
+                string candidates = Last("キャロル");
+                Assert.Contains("投票→アリス", candidates);
+                Assert.Contains("投票→ボブ", candidates);
+                Assert.DoesNotContain("投票→デイブ", candidates);
+                Say("キャロル", "投票→デイブ");
+                Assert.Equal(Static.Rep(GameMessages.AbilityErrorTarget, Ability.投票), Last("キャロル"));
+            }
+            finally
+            {
+                TieSettingsBack();
+            }
+        }
+
+        [Fact]
         public async Task AWinEndsTheGameAndTheNextGameFollows()
         {
             JinroGame game = await Deal(("GM", Job.村人), ("アリス", Job.人狼), ("ボブ", Job.占い師), ("キャロル", Job.村人), ("デイブ", Job.村人));
