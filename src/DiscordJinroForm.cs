@@ -941,6 +941,7 @@ namespace DiscordJinro
             TsmiStatusSort.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiStatusSort);
             TsmiAbilityConfirm.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiAbilityConfirm);
             TsmiAbilityVote.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiAbilityVote);
+            TsmiAbilityOther.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiAbilityOther);
             TsmiVoteClose.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiVote, -1);
             TsmiVoteName.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiVote, 0);
             TsmiVoteJob.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiVote, 1);
