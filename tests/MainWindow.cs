@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Configuration;
 using System.Linq;
 using System.Reflection;
@@ -24,8 +25,6 @@ namespace DiscordJinro.Tests
         static readonly ApplicationSettingsBase[] Saved = { Settings.Default, DiscordJinroFormSettings.Default };
 
         readonly ServerFixture fixture;
-
-        readonly SettingsProvider[] providers = new SettingsProvider[Saved.Length];
 
         readonly Dictionary<string, object>[] values = new Dictionary<string, object>[Saved.Length];
 
@@ -72,17 +71,11 @@ namespace DiscordJinro.Tests
         public MainWindow(ServerFixture fixture)
         {
             this.fixture = fixture;
-            var none = new NoSave();
-            none.Initialize(nameof(NoSave), null);
             for (int i = 0; i < Saved.Length; i++)
             {
                 values[i] = new Dictionary<string, object>();
-                foreach (SettingsProperty property in Saved[i].Properties)
-                {
-                    values[i][property.Name] = Saved[i][property.Name];
-                    providers[i] = property.Provider;
-                    property.Provider = none;
-                }
+                foreach (SettingsProperty property in Saved[i].Properties) values[i][property.Name] = Saved[i][property.Name];
+                Saved[i].SettingsSaving += Saving;
             }
             Form = new DiscordJinroForm();
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -203,6 +196,27 @@ namespace DiscordJinro.Tests
         }
 
         /// <summary>
+        /// Does something with the next window of a type once it shows (a modal one too), on the
+        /// window's own thread, as the GM would.
+        /// </summary>
+        public static void OnShown<T>(Action<T> action) where T : Form
+        {
+            new Thread(() =>
+            {
+                for (int i = 0; i < 200; i++)
+                {
+                    Thread.Sleep(50);
+                    T form;
+                    try { form = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible); }
+                    catch (InvalidOperationException) { continue; }
+                    if (form == null) continue;
+                    form.BeginInvoke((Action)(() => action(form)));
+                    return;
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
         /// The texts of a log grid's rows.
         /// </summary>
         public string[] Log(string grid) => Get<DataGridView>(grid).Rows.Cast<DataGridViewRow>().Select(x => x.Cells[1].Value as string).ToArray();
@@ -219,11 +233,8 @@ namespace DiscordJinro.Tests
             SynchronizationContext.SetSynchronizationContext(null);
             for (int i = 0; i < Saved.Length; i++)
             {
-                foreach (SettingsProperty property in Saved[i].Properties)
-                {
-                    property.Provider = providers[i];
-                    Saved[i][property.Name] = values[i][property.Name];
-                }
+                Saved[i].SettingsSaving -= Saving;
+                foreach (SettingsProperty property in Saved[i].Properties) Saved[i][property.Name] = values[i][property.Name];
             }
         }
 
@@ -240,11 +251,14 @@ namespace DiscordJinro.Tests
         }
 
         /// <summary>
-        /// A settings provider that keeps values in memory only.
+        /// Settings the window has saved, each once a save; none is written.
         /// </summary>
-        class NoSave : LocalFileSettingsProvider
+        public List<ApplicationSettingsBase> Saves { get; } = new List<ApplicationSettingsBase>();
+
+        void Saving(object sender, CancelEventArgs e)
         {
-            public override void SetPropertyValues(SettingsContext context, SettingsPropertyValueCollection values) { }
+            Saves.Add((ApplicationSettingsBase)sender);
+            e.Cancel = true;
         }
     }
 }
