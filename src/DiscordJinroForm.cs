@@ -597,8 +597,11 @@ namespace DiscordJinro
             }
             if (DiscordClient.IsConnected)
             {
-                // ログアウトして完了まで待つ
+                // 閉じるのを止めてDiscordの初期化の完了まで待ち、確認せずに閉じ直す
+                e.Cancel = true;
                 await DiscordClient.InitDiscord();
+                FormClosing -= DiscordJinroForm_FormClosing;
+                Close();
             }
         }
 
