@@ -32,6 +32,8 @@ namespace DiscordJinro.Tests
 
         static readonly BlockingCollection<Action> Bodies = new BlockingCollection<Action>();
 
+        static Thread ui;
+
         /// <summary>
         /// Runs a test body on the one STA thread where every window of the tests lives (Mono
         /// sends all continuations of the windows' synchronization context to the thread that made
@@ -62,8 +64,6 @@ namespace DiscordJinro.Tests
             }
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
-
-        static Thread ui;
 
         /// <summary>
         /// Shows the main window for the game of the moment (Jinro.Instance.Game).
