@@ -597,8 +597,11 @@ namespace DiscordJinro
             }
             if (DiscordClient.IsConnected)
             {
-                // ログアウトして完了まで待つ
+                // 閉じるのを止めてDiscordの初期化の完了まで待ち、確認せずに閉じ直す
+                e.Cancel = true;
                 await DiscordClient.InitDiscord();
+                FormClosing -= DiscordJinroForm_FormClosing;
+                Close();
             }
         }
 
@@ -941,6 +944,7 @@ namespace DiscordJinro
             TsmiStatusSort.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiStatusSort);
             TsmiAbilityConfirm.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiAbilityConfirm);
             TsmiAbilityVote.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiAbilityVote);
+            TsmiAbilityOther.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiAbilityOther);
             TsmiVoteClose.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiVote, -1);
             TsmiVoteName.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiVote, 0);
             TsmiVoteJob.CheckState = Static.ToCheckState(DiscordJinroFormSettings.TsmiVote, 1);
