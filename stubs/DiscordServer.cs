@@ -272,11 +272,6 @@ namespace Discord.StandIn
 
         private void Run()
         {
-            // Discord.Net raises events on pool threads, where a .NET Framework message box (a native
-            // one) installs no synchronization context. Mono's message box is a form and would
-            // install one on this thread, so every later await of a handler would wait for a message
-            // loop that never runs; none is installed.
-            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             while (true)
             {
                 Action e;

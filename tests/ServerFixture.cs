@@ -21,6 +21,11 @@ namespace DiscordJinro.Tests
 
         public ServerFixture()
         {
+            // A .NET Framework message box is native and installs no synchronization context; a
+            // Mono one is a form and would, on the stand-in's event thread too, so that the awaits
+            // after it would wait for that thread's message loop. The contexts of the windows
+            // belong to the tests' one window thread (MainWindow.Run), which sets this first.
+            MainWindow.Run(() => WindowsFormsSynchronizationContext.AutoInstall = false);
             DiscordServer.ReadConsole = false;
             Server = DiscordServer.Current;
             ServerSettings.Default.Token = "token";
