@@ -15,35 +15,6 @@ namespace DiscordJinro.Tests
         readonly ServerFixture fixture;
         public ReceptionTests(ServerFixture fixture) { this.fixture = fixture; }
 
-        /// <summary>
-        /// Answers the next message boxes in turn, one result each, as the GM's clicks would, and
-        /// lists their captions as they are answered.
-        /// </summary>
-        public static List<string> Answers(params DialogResult[] results)
-        {
-            var captions = new List<string>();
-            new Thread(() =>
-            {
-                var answered = new HashSet<Form>();
-                foreach (DialogResult result in results)
-                {
-                    for (int i = 0; i < 200; i++)
-                    {
-                        Thread.Sleep(50);
-                        Form form;
-                        try { form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().FullName.Contains("MessageBox") && !answered.Contains(x)); }
-                        catch (InvalidOperationException) { continue; }
-                        if (form == null) continue;
-                        answered.Add(form);
-                        lock (captions) captions.Add(form.Text);
-                        form.BeginInvoke((Action)(() => form.DialogResult = result));
-                        break;
-                    }
-                }
-            }) { IsBackground = true }.Start();
-            return captions;
-        }
-
         [Fact]
         public async Task MembersJoinWhileReceptionIsOpen()
         {
@@ -68,17 +39,17 @@ namespace DiscordJinro.Tests
             fixture.Post("アリス", "全体", "参加");
             fixture.Post("ボブ", "全体", "参加");
 
-            Answers(DialogResult.No);
+            ServerFixture.Answer(DialogResult.No);
             fixture.Post("アリス", "全体", "削除");
             Assert.Equal(2, game.PlayerList.Count);
 
             // Yes removes the entry; Cancel leaves the player's channel as it is.
-            Answers(DialogResult.Yes, DialogResult.Cancel);
+            ServerFixture.Answer(DialogResult.Yes, DialogResult.Cancel);
             fixture.Post("アリス", "全体", "削除");
             Assert.Equal(new[] { "ボブ" }, game.PlayerList.Select(x => x.Name));
             Assert.Equal(Static.Rep(GameMessages.PlayerRemove, "アリス", 1), fixture.Last("全体"));
 
-            Answers(DialogResult.Yes, DialogResult.Cancel);
+            ServerFixture.Answer(DialogResult.Yes, DialogResult.Cancel);
             fixture.Server.DirectMessage("ボブ", "削除");
             fixture.Server.WaitIdle();
             Assert.Empty(game.PlayerList);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -79,23 +80,32 @@ namespace DiscordJinro.Tests
         public JinroPlayer Player(JinroGame game, string name) => game.PlayerList.First(x => x.Name == name);
 
         /// <summary>
-        /// Answers the next message box with the given result, as the GM's click would.
+        /// Answers the next message boxes in turn, one result each, as the GM's clicks would, and
+        /// lists the caption and text of each as it is answered.
         /// </summary>
-        public static void Answer(DialogResult result)
+        public static List<(string Caption, string Text)> Answer(params DialogResult[] results)
         {
+            var shown = new List<(string, string)>();
             new Thread(() =>
             {
-                for (int i = 0; i < 200; i++)
+                var answered = new HashSet<Form>();
+                foreach (DialogResult result in results)
                 {
-                    Thread.Sleep(50);
-                    Form form;
-                    try { form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().FullName.Contains("MessageBox")); }
-                    catch (InvalidOperationException) { continue; }
-                    if (form == null) continue;
-                    form.BeginInvoke((Action)(() => form.DialogResult = result));
-                    return;
+                    for (int i = 0; i < 200; i++)
+                    {
+                        Thread.Sleep(50);
+                        Form form;
+                        try { form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().FullName.Contains("MessageBox") && !answered.Contains(x)); }
+                        catch (InvalidOperationException) { continue; }
+                        if (form == null) continue;
+                        answered.Add(form);
+                        lock (shown) shown.Add((form.Text, (string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)));
+                        form.BeginInvoke((Action)(() => form.DialogResult = result));
+                        break;
+                    }
                 }
             }) { IsBackground = true }.Start();
+            return shown;
         }
     }
 

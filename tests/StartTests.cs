@@ -72,7 +72,7 @@ namespace DiscordJinro.Tests
                 Click(form, "ColumnPlus", Job.占い師);
                 Click(form, "ColumnPlus", Job.霊能);
                 Click(form, "ColumnPlus", Job.狂人);
-                ReceptionTests.Answers(DialogResult.Yes);
+                ServerFixture.Answer(DialogResult.Yes);
                 Field<Button>(form, "ButtonStart").PerformClick();
             });
             Assert.Equal(DialogResult.OK, result);
@@ -103,13 +103,13 @@ namespace DiscordJinro.Tests
             game.PlayerList.Add(new JinroPlayer("A", 2, 2));
 
             // Each refused start shows one error and leaves the form open.
-            var captions = new List<string>();
+            var shown = new List<(string Caption, string Text)>();
             var open = new List<bool>();
             void Start(StartForm form)
             {
-                List<string> answered = ReceptionTests.Answers(DialogResult.OK);
+                var answered = ServerFixture.Answer(DialogResult.OK);
                 Field<Button>(form, "ButtonStart").PerformClick();
-                lock (answered) captions.AddRange(answered);
+                lock (answered) shown.AddRange(answered);
             }
             DialogResult result = ShowStartForm(form =>
             {
@@ -138,7 +138,7 @@ namespace DiscordJinro.Tests
                 Field<Button>(form, "ButtonCancel").PerformClick();
             });
 
-            Assert.Equal(new[] { Resources.DialogError, Resources.DialogError, Resources.DialogError }, captions);
+            Assert.Equal(new[] { (Resources.DialogError, DialogMessages.StartGmError), (Resources.DialogError, DialogMessages.StartMinusError), (Resources.DialogError, DialogMessages.StartLackError) }, shown);
             Assert.Equal(new[] { true, true, true }, open);
             Assert.Equal(DialogResult.Cancel, result);
             Assert.Empty(game.JobList);
