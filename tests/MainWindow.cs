@@ -89,20 +89,7 @@ namespace DiscordJinro.Tests
         /// Starts a game as fixture.Start does, but with every role other than 村人 on the lack
         /// list, so the GM (第一犠牲者) is dealt a 村人. Call it before the window is made.
         /// </summary>
-        public static JinroGame Start(ServerFixture fixture, params Job[] jobs)
-        {
-            JinroGame game = fixture.NewGame();
-            foreach (var user in new[] { fixture.Server.Guild.Owner }.Concat(Client.Instance.DiscordClient.UserList.Where(x => x != fixture.Server.Guild.Owner)).Take(jobs.Length))
-            {
-                game.参加(user, true, true).GetAwaiter().GetResult();
-            }
-            game.GmId = fixture.Server.Guild.Owner.Id;
-            game.JobList = jobs.ToList();
-            game.JobLackList = jobs.Where(x => x != Job.村人).Distinct().ToList();
-            game.Progress(Time.開始前).GetAwaiter().GetResult();
-            fixture.Server.WaitIdle();
-            return game;
-        }
+        public static JinroGame Start(ServerFixture fixture, params Job[] jobs) => fixture.Start(jobs.Where(x => x != Job.村人).Distinct(), jobs).GetAwaiter().GetResult();
 
         /// <summary>
         /// Takes a game begun by Start on through night 1 (the 人狼 bites the GM, each 占い師

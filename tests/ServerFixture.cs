@@ -62,7 +62,12 @@ namespace DiscordJinro.Tests
         /// Starts a game as StartForm's ゲーム開始 does: the owner is the GM (第一犠牲者) and the
         /// game has the owner and the first members as players, one for each role given.
         /// </summary>
-        public async Task<JinroGame> Start(params Job[] jobs)
+        public Task<JinroGame> Start(params Job[] jobs) => Start(new Job[0], jobs);
+
+        /// <summary>
+        /// The same, with the roles the GM may not be dealt (StartForm's 欠け無し).
+        /// </summary>
+        public async Task<JinroGame> Start(IEnumerable<Job> lack, params Job[] jobs)
         {
             JinroGame game = NewGame();
             foreach (var user in new[] { Server.Guild.Owner }.Concat(Client.Instance.DiscordClient.UserList.Where(x => x != Server.Guild.Owner)).Take(jobs.Length))
@@ -71,7 +76,7 @@ namespace DiscordJinro.Tests
             }
             game.GmId = Server.Guild.Owner.Id;
             game.JobList = jobs.ToList();
-            game.JobLackList = new List<Job>();
+            game.JobLackList = lack.ToList();
             await game.Progress(Time.開始前);
             Server.WaitIdle();
             return game;
