@@ -48,6 +48,9 @@ namespace DiscordJinro.Tests
             GameSettings.Default.NightSecond = 30;
             try
             {
+                // Saved and read back, as the next start of the program reads them.
+                GameSettings.Default.Save();
+                GameSettings.Default.Reload();
                 MainWindow.Run(() =>
                 {
                     JinroGame game = MainWindow.Start(fixture, Job.村人, Job.人狼, Job.占い師);
@@ -76,6 +79,7 @@ namespace DiscordJinro.Tests
             {
                 GameSettings.Default.NightMinute = 3;
                 GameSettings.Default.NightSecond = 0;
+                GameSettings.Default.Save();
             }
         }
 
