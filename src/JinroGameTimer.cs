@@ -82,8 +82,8 @@ namespace DiscordJinro
             }
         }
         /// <summary>
-        /// The start message goes out only for the manual 再生 button and only if the timer setting is
-        /// on. An immediate tick follows so the first mark is not missed.
+        /// The start message goes out only for the manual 再生 button and only if the timer setting
+        /// is on. An immediate tick follows so the first mark is not missed.
         /// </summary>
         public async Task TimerStart(TimerButton timerButton)
         {
