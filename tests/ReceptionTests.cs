@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Discord.WebSocket;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -89,6 +91,58 @@ namespace DiscordJinro.Tests
             fixture.Post("キャロル", "全体", "参加");
             Assert.Equal(30, game.PlayerList.Count);
             Assert.Equal(Static.Rep(GameMessages.PlayerMaxError, "キャロル", "キャロル", 30), fixture.Last("全体"));
+        }
+            [Fact]
+        public void TheGmAddsMembersAndRemovesAPlayerInTheReceptionWindow()
+        {
+            MainWindow.Run(() =>
+            {
+                JinroGame game = fixture.NewGame();
+                using (var window = new MainWindow(fixture))
+                {
+                    string[] listed = null;
+                    MainWindow.OnShown<ReceptionForm>(form =>
+                    {
+                        T Get<T>(string name) => (T)typeof(ReceptionForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                        ListBox users = Get<ListBox>("LbUser");
+                        ListBox players = Get<ListBox>("LbPlayer");
+                        // The GM's steps, each once the window is ready for it again.
+                        var steps = new Queue<Action>(new Action[]
+                        {
+                            () =>
+                            {
+                                foreach (SocketGuildUser user in users.Items.Cast<SocketGuildUser>().Where(x => x.Username == "アリス" || x.Username == "ボブ").ToList()) users.SelectedItems.Add(user);
+                                Get<Button>("ButtonAdd").PerformClick();
+                            },
+                            () =>
+                            {
+                                listed = players.Items.Cast<JinroPlayer>().Select(x => x.Name).ToArray();
+                                players.SelectedItems.Add(players.Items.Cast<JinroPlayer>().First(x => x.Name == "ボブ"));
+                                ServerFixture.Answer(DialogResult.Yes, DialogResult.Cancel);
+                                Get<Button>("ButtonRemove").PerformClick();
+                            },
+                            form.Close,
+                        });
+                        var timer = new System.Windows.Forms.Timer { Interval = 10 };
+                        timer.Tick += (sender, e) =>
+                        {
+                            if (!Get<Panel>("PanelDefault").Enabled) return;
+                            timer.Stop();
+                            steps.Dequeue()();
+                            if (steps.Count > 0) timer.Start();
+                        };
+                        timer.Start();
+                    });
+                    window.Menu("TsmiGame", "TsmiReceptionGM");
+                    window.Pump();
+
+                    Assert.Equal(new[] { "アリス", "ボブ" }, listed);
+                    Assert.Equal(new[] { "アリス" }, game.PlayerList.Select(x => x.Name));
+                    var posts = fixture.Server.GetMessages("全体").Select(x => x.Content).ToList();
+                    Assert.Equal(Static.Add(Static.Rep(GameMessages.PlayerAdd, "アリス", 1), Static.Rep(GameMessages.PlayerAdd, "ボブ", 2)), posts[posts.Count - 2]);
+                    Assert.Equal(Static.Rep(GameMessages.PlayerRemove, "ボブ", 1), posts.Last());
+                }
+            });
         }
     }
 }
