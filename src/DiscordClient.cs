@@ -1457,9 +1457,9 @@ namespace DiscordJinro
                 }
                 while (server == null && IsWait);
 
-                // IsServer is set only when the loop ended before the limit. A timeout leaves it
+                // IsServer is true only when the loop ended before the limit. A timeout leaves it
                 // false, and the server-not-found branch below is taken.
-                if (IsWait) IsServer = true;
+                IsServer = IsWait;
             }
             catch (HttpException e)
             {
