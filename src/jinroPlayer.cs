@@ -616,7 +616,7 @@ namespace DiscordJinro
 
         /// <summary>
         /// Before the game, a player may request a job only while requests are open, but the GM may
-        /// always issue one. Target text that does not parse as a Job is ignored silently.
+        /// always issue one. Target text that names no defined Job is ignored silently.
         /// </summary>
         public async Task Request(Command command)
         {
@@ -627,7 +627,7 @@ namespace DiscordJinro
 
             if (!isGm && !IsRequest) return;
 
-            if (Enum.TryParse(command.TargetText, out Job request))
+            if (Enum.TryParse(command.TargetText, out Job request) && Enum.IsDefined(typeof(Job), request))
             {
                 requestJob = request;
                 PlayerInfo();

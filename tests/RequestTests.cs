@@ -33,6 +33,11 @@ namespace DiscordJinro.Tests
             await game.Request(true);
             fixture.Server.WaitIdle();
             Assert.Equal(2048UL, fixture.Server.GetTextChannel("全体").GetPermissionOverwrite(Client.Instance.DiscordClient.RoleEveryone).Value.DenyValue);
+            // A number requests a role only when it is the value of one.
+            fixture.Post("アリス", "プレイヤー-アリス", "希望→99");
+            Assert.Equal(Job.なし, alice.RequestJob);
+            fixture.Post("アリス", "プレイヤー-アリス", "希望→3");
+            Assert.Equal(Job.占い師, alice.RequestJob);
             fixture.Post("アリス", "プレイヤー-アリス", "希望→村人");
             fixture.Post("ボブ", "プレイヤー-ボブ", "希望 村人");
             Assert.Equal(Job.村人, alice.RequestJob);
