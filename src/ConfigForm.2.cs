@@ -19,12 +19,7 @@ namespace DiscordJinro
             // Reload drops any values changed but not saved in an earlier opening, so the form
             // shows what is stored. It must come before the Bind calls below, which read the
             // current values.
-            ApplicationSettings.Reload();
-            ApplicationSettings2.Reload();
-            ServerSettings.Reload();
-            GameSettings.Reload();
-            ViewSettings.Reload();
-            VerificationSettings.Reload();
+            ReloadSettings();
 
             // 「基本」ページ
 
@@ -190,6 +185,32 @@ namespace DiscordJinro
             {
                 Close();
             }
+        }
+
+        /// <summary>
+        /// フォームが閉じられたときに呼び出します。
+        /// </summary>
+        private void ConfigForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // The bindings write each edit into the settings at once. Closing without OK (キャンセル
+            // or Escape) reloads what is stored, as ConfigForm_Load does, so the edits are dropped.
+            if (DialogResult != DialogResult.OK)
+            {
+                ReloadSettings();
+            }
+        }
+
+        /// <summary>
+        /// 設定の各グループを保存されている値に戻します。
+        /// </summary>
+        private void ReloadSettings()
+        {
+            ApplicationSettings.Reload();
+            ApplicationSettings2.Reload();
+            ServerSettings.Reload();
+            GameSettings.Reload();
+            ViewSettings.Reload();
+            VerificationSettings.Reload();
         }
 
         /// <summary>

@@ -806,6 +806,7 @@ namespace DiscordJinro
             Load += ConfigForm_Load;
             Shown += ConfigForm_Shown;
             KeyPress += ConfigForm_KeyPress;
+            FormClosed += ConfigForm_FormClosed;
             PanelDefault.ResumeLayout(false);
             TcDefault.ResumeLayout(false);
             TpGeneral.ResumeLayout(false);

@@ -1,3 +1,5 @@
+using System.Reflection;
+using System.Windows.Forms;
 using DiscordJinro.Properties;
 using Xunit;
 
@@ -6,6 +8,10 @@ namespace DiscordJinro.Tests
     [Collection("Server")]
     public class SettingsTests
     {
+        readonly ServerFixture fixture;
+
+        public SettingsTests(ServerFixture fixture) { this.fixture = fixture; }
+
         [Fact]
         public void SavedSettingsReadBackChangedOrNot()
         {
@@ -23,6 +29,33 @@ namespace DiscordJinro.Tests
                 settings.TextGm = "gm";
                 settings.Save();
             }
+        }
+
+        [Fact]
+        public void AnEditCancelledInTheSettingsDialogIsDropped()
+        {
+            ApplicationSettings settings = ApplicationSettings.Default;
+            // The dialog opens on what is stored, the fixture's server among it.
+            settings.Save();
+            ServerSettings.Default.Save();
+            bool stored = settings.ProgressNight, edited = stored;
+            MainWindow.Run(() =>
+            {
+                fixture.NewGame();
+                using (var window = new MainWindow(fixture))
+                {
+                    MainWindow.OnShown<ConfigForm>(form =>
+                    {
+                        T Get<T>(string name) => (T)typeof(ConfigForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                        Get<CheckBox>("ChbApplicationProgressNight").Checked = !stored;
+                        edited = settings.ProgressNight;
+                        Get<Button>("ButtonCancel").PerformClick();
+                    });
+                    window.Menu("TsmiTool", "TsmiConfig");
+                }
+            });
+            Assert.Equal(!stored, edited);
+            Assert.Equal(stored, settings.ProgressNight);
         }
     }
 }
