@@ -242,7 +242,7 @@ namespace DiscordJinro
                     if (NudMinute.Value == 0)
                     {
                         NudSecond.Value = 0;
-                        second = true;
+                        second = TimerDefault.Enabled;
                         return;
                     }
                     else

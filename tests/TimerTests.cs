@@ -129,7 +129,7 @@ namespace DiscordJinro.Tests
         }
 
         [Fact]
-        public void TheSecondsBoxCarriesIntoTheMinutesAndBorrowsFromThem()
+        public void TheSecondsBoxCarriesIntoTheMinutesBorrowsFromThemAndStopsAtZero()
         {
             MainWindow.Run(() =>
             {
@@ -144,6 +144,12 @@ namespace DiscordJinro.Tests
                     second.Value = -1;
                     Assert.Equal(new[] { 1m, 59m }, new[] { minute.Value, second.Value });
                     Assert.Equal(new[] { 1m, 59m }, new[] { game.Minute, game.Second });
+
+                    // Stepped below 0:00 while stopped, the box still takes the next value.
+                    minute.Value = 0;
+                    second.Value = -1;
+                    second.Value = 20;
+                    Assert.Equal(new[] { 0m, 20m }, new[] { game.Minute, game.Second });
                 }
             });
         }
