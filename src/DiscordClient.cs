@@ -1074,9 +1074,9 @@ namespace DiscordJinro
         /// <summary>
         /// Creates or reuses the private channel for one player. Everyone else is denied reading
         /// it, and the player's user is allowed. When send is true and the player is a real user, a
-        /// caption mentioning them is posted.
+        /// caption mentioning them is posted: as AutoPcGm chooses when gm is true, at once when not.
         /// </summary>
-        public async Task<RestTextChannel> CreateChannelTextPlayer(JinroPlayer player, bool send)
+        public async Task<RestTextChannel> CreateChannelTextPlayer(JinroPlayer player, bool send, bool gm = true)
         {
 
             string playerName = player.Name;
@@ -1112,8 +1112,8 @@ namespace DiscordJinro
                     string caption = Static.Rep(Static.Rep(GameMessages.ChannelCaptionPlayer, Resources.MensionUser), player.Id);
 
                     // AutoPcGm 0 posts the caption without asking, 1 asks through a dialog first,
-                    // and any other value posts nothing.
-                    if (ApplicationSettings.AutoPcGm == 0)
+                    // and any other value posts nothing. A player's own join (gm false) posts it.
+                    if (ApplicationSettings.AutoPcGm == 0 || !gm)
                     {
 
                         await SendMessage(channel, caption);
@@ -1142,7 +1142,7 @@ namespace DiscordJinro
 
                     string caption = Static.Rep(Static.Rep(GameMessages.ChannelCaptionPlayer, Resources.MensionUser), player.Id);
 
-                    if (ApplicationSettings.AutoPcGm == 0)
+                    if (ApplicationSettings.AutoPcGm == 0 || !gm)
                     {
 
                         await SendMessage(ch, caption);

@@ -99,6 +99,11 @@ namespace DiscordJinro
                             }
 
                             Log(message);
+
+                            // The player's own channel is made at once, so that requests can be
+                            // typed there before the game. A player's own join posts the caption
+                            // as AutoPcPlayer chooses, a join by the GM as AutoPcGm does.
+                            await jinroPlayer.CreateChannel(gm || ApplicationSettings.AutoPcPlayer, gm);
                         }
                     }
                 }

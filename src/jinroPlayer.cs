@@ -402,9 +402,9 @@ namespace DiscordJinro
             this.name = name;
         }
 
-        public async Task<RestTextChannel> CreateChannel(bool caption)
+        public async Task<RestTextChannel> CreateChannel(bool caption, bool gm = true)
         {
-            return await DiscordClient.CreateChannelTextPlayer(this, caption);
+            return await DiscordClient.CreateChannelTextPlayer(this, caption, gm);
         }
 
         /// <summary>

@@ -34,6 +34,40 @@ namespace DiscordJinro.Tests
         }
 
         [Fact]
+        public async Task AJoiningMemberGetsAChannelWithTheCaptionTheModeChooses()
+        {
+            JinroGame game = fixture.NewGame();
+            foreach (string name in new[] { "アリス", "ボブ", "キャロル" })
+            {
+                await (fixture.Server.Guild.TextChannels.FirstOrDefault(x => x.Name == "プレイヤー-" + name)?.DeleteAsync() ?? Task.CompletedTask);
+            }
+            await game.Reception(true);
+            ApplicationSettings.Default.AutoPcGm = 1;
+            try
+            {
+                // A member's own join follows プレイヤー操作 (常に送信, then 送信しない); one by the GM
+                // follows GM操作 (確認ダイアログ表示).
+                fixture.Post("アリス", "全体", "参加");
+                ApplicationSettings.Default.AutoPcPlayer = false;
+                fixture.Post("ボブ", "全体", "参加");
+                var asked = ServerFixture.Answer(DialogResult.Yes);
+                await game.複数参加(new List<SocketGuildUser> { fixture.Server.GetMember("キャロル") });
+                fixture.Server.WaitIdle();
+
+                Assert.Equal(1024UL, fixture.Server.GetTextChannel("プレイヤー-ボブ").GetPermissionOverwrite(fixture.Server.GetMember("ボブ")).Value.AllowValue);
+                Assert.Single(fixture.Server.GetMessages("プレイヤー-アリス"));
+                Assert.Empty(fixture.Server.GetMessages("プレイヤー-ボブ"));
+                Assert.Single(fixture.Server.GetMessages("プレイヤー-キャロル"));
+                Assert.Equal(Static.Rep(DialogMessages.CreateChannelConfirm, "キャロル"), Assert.Single(asked).Text);
+            }
+            finally
+            {
+                ApplicationSettings.Default.AutoPcGm = 0;
+                ApplicationSettings.Default.AutoPcPlayer = true;
+            }
+        }
+
+        [Fact]
         public async Task MembersLeaveInTheGeneralChannelOrByDmOnceTheGmConfirms()
         {
             JinroGame game = fixture.NewGame();

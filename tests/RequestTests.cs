@@ -22,9 +22,6 @@ namespace DiscordJinro.Tests
             {
                 fixture.Post(name, "全体", "参加");
             }
-            // PLチャンネル再生成 gives each player the channel the requests are typed in.
-            await game.GmAddPlayerChannel();
-            fixture.Server.WaitIdle();
             JinroPlayer alice = fixture.Player(game, "アリス"), bob = fixture.Player(game, "ボブ");
 
             fixture.Post("アリス", "プレイヤー-アリス", "希望→占い師");
