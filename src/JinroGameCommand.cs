@@ -31,8 +31,9 @@ namespace DiscordJinro
             if (player == null)
             {
                 // A user who has not joined can send join commands in the general channel, or by
-                // DM before the game starts.
-                SocketGuildUser user = (SocketGuildUser)message.Author;
+                // DM before the game starts. A DM's author is no server member, so the member is
+                // looked up by id.
+                SocketGuildUser user = DiscordClient.GetUser(id);
                 if (channel.GetType() == typeof(SocketTextChannel))
                 {
                     SocketTextChannel textChannel = (SocketTextChannel)channel;

@@ -143,12 +143,12 @@ namespace Discord.StandIn
 
         /// <summary>
         /// Sends the bot a direct message as a member; the message's Channel is that member's
-        /// SocketDMChannel.
+        /// SocketDMChannel, and its Author the user, not the server's member (as Discord's are).
         /// </summary>
         public SocketMessage DirectMessage(string member, string text)
         {
             var m = GetMember(member);
-            lock (Guild.Sync) return Guild.Post(m, m.DMChannel ?? (m.DMChannel = new SocketDMChannel()), text);
+            lock (Guild.Sync) return Guild.Post(m.User, m.DMChannel ?? (m.DMChannel = new SocketDMChannel()), text);
         }
 
         public void SetStatus(string member, UserStatus status)

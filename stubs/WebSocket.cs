@@ -186,7 +186,7 @@ namespace Discord.WebSocket
         /// <summary>
         /// Stores a message in its channel and raises MessageReceived. The caller holds Sync.
         /// </summary>
-        internal SocketMessage Post(SocketGuildUser author, ISocketMessageChannel channel, string text)
+        internal SocketMessage Post(SocketUser author, ISocketMessageChannel channel, string text)
         {
             if (string.IsNullOrEmpty(text)) throw new HttpException("Cannot send an empty message");
             var message = new SocketMessage(author, channel, text);
@@ -253,6 +253,13 @@ namespace Discord.WebSocket
         internal string DisplayName => Nickname ?? Username;
 
         internal SocketDMChannel DMChannel { get; set; }
+
+        /// <summary>
+        /// The same user outside the server, the author of the member's direct messages.
+        /// </summary>
+        internal SocketUser User => user ?? (user = new SocketUser(Id, Username, IsBot));
+
+        private SocketUser user;
 
         internal List<SocketRole> RoleList => roles;
 
