@@ -57,8 +57,12 @@ namespace DiscordJinro
 				Target = JinroGame.GetPlayer(targetText);
 			}
 			// Name may match both enums, or neither; unmatched fields keep their default values.
-			if (System.Enum.TryParse(name, out GameCommand gc)) GameCommand = gc;
-			if (System.Enum.TryParse(name, out Ability pc)) Ability = pc;
+			// An all-digit name is not parsed, as in the player's constructor below.
+			if (!Regex.IsMatch(name, @"^\d+$"))
+			{
+				if (System.Enum.TryParse(name, out GameCommand gc)) GameCommand = gc;
+				if (System.Enum.TryParse(name, out Ability pc)) Ability = pc;
+			}
 		}
 
 		public Command(SocketMessage message, JinroPlayer player, bool gm, SocketTextChannel channel = null)

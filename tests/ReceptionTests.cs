@@ -25,6 +25,7 @@ namespace DiscordJinro.Tests
             Assert.Empty(game.PlayerList);
 
             await game.Reception(true);
+            fixture.Post("キャロル", "全体", "1");
             fixture.Post("アリス", "全体", "参加");
             fixture.Server.DirectMessage("ボブ", "参加");
             fixture.Server.WaitIdle();
