@@ -151,6 +151,14 @@ namespace DiscordJinro
 
             PanelVerification.Enabled = ChbVerificationEnabled.Checked;
 
+            // The three AutoPcGm buttons are set from the stored AutoPcGm here and after the
+            // application page's reset only, so that a choice not yet saved is kept. The order
+            // Send, Confirm, NoSend must stay the same as in ButtonOk_Click.
+            RadioButtonLoad(ApplicationSettings.AutoPcGm,
+                RbApplicationAutoPcGmSend,
+                RbApplicationAutoPcGmConfirm,
+                RbApplicationAutoPcGmNoSend);
+
             // This runs last because it reads the Checked state of controls that the Bind calls
             // above have just set.
             FormEnabledAdjustment();
@@ -226,8 +234,9 @@ namespace DiscordJinro
         private void ButtonOk_Click()
         {
             // AutoPcGm has no Bind and is written here as a position: 0 for Send, 1 for Confirm, 2
-            // for NoSend. The button order must match the RadioButtonLoad call in
-            // FormEnabledAdjustment, or a saved value reloads onto a different button.
+            // for NoSend. The button order must match the RadioButtonLoad calls in
+            // ConfigForm_Load and ButtonApplicationDefault_Click, or a saved value reloads onto a
+            // different button.
             ApplicationSettings.AutoPcGm = RadioButtonSave(
                 RbApplicationAutoPcGmSend,
                 RbApplicationAutoPcGmConfirm,
@@ -264,6 +273,10 @@ namespace DiscordJinro
             // After a reset, the enabled states and the AutoPcGm buttons are recomputed from the
             // restored values.
             ApplicationSettings.Reset();
+            RadioButtonLoad(ApplicationSettings.AutoPcGm,
+                RbApplicationAutoPcGmSend,
+                RbApplicationAutoPcGmConfirm,
+                RbApplicationAutoPcGmNoSend);
             FormEnabledAdjustment();
         }
 
@@ -314,6 +327,10 @@ namespace DiscordJinro
         private void ButtonViewDefault_Click(object sender, EventArgs e)
         {
             ViewSettings.Reset();
+            // The font dialog is set from the restored font too, as in ConfigForm_Load, since
+            // ButtonOk_Click copies its font back.
+            FdViewTimerFont.Font = ViewSettings.Font;
+            FontText(TbViewTimerFont, ViewSettings.Font);
             FormEnabledAdjustment();
         }
 
@@ -331,14 +348,6 @@ namespace DiscordJinro
         /// </summary>
         private void FormEnabledAdjustment()
         {
-            // The three AutoPcGm buttons are set from the stored AutoPcGm every time this runs,
-            // including after any Reset. The order Send, Confirm, NoSend must stay the same as in
-            // ButtonOk_Click.
-            RadioButtonLoad(ApplicationSettings.AutoPcGm,
-                RbApplicationAutoPcGmSend,
-                RbApplicationAutoPcGmConfirm,
-                RbApplicationAutoPcGmNoSend);
-
             FlpGameJinrosatsuTime.Enabled = ChbGameJinrosatsu.Checked;
             // The morning timing options only matter when voice move is on, and the radio option
             // only when it is off, so each pair is always in opposite enabled states.

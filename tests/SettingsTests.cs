@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using DiscordJinro.Properties;
@@ -56,6 +57,48 @@ namespace DiscordJinro.Tests
             });
             Assert.Equal(!stored, edited);
             Assert.Equal(stored, settings.ProgressNight);
+        }
+
+        [Fact]
+        public void OkSavesTheViewPageResetAndAnAutoPcGmChoiceThatOtherEditsFollow()
+        {
+            ViewSettings view = ViewSettings.Default;
+            view.Reset();
+            Font standard = view.Font;
+            view.Font = new Font(standard.FontFamily, 24);
+            view.Save();
+            ApplicationSettings.Default.Save();
+            ServerSettings.Default.Save();
+            try
+            {
+                MainWindow.Run(() =>
+                {
+                    fixture.NewGame();
+                    using (var window = new MainWindow(fixture))
+                    {
+                        MainWindow.OnShown<ConfigForm>(form =>
+                        {
+                            T Get<T>(string name) => (T)typeof(ConfigForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                            Get<RadioButton>("RbApplicationAutoPcGmConfirm").Checked = true;
+                            Get<RadioButton>("RbApplicationVoiceMoveOn").Checked = true;
+                            Get<TabControl>("TcDefault").SelectedTab = Get<TabPage>("TpView");
+                            Get<Button>("ButtonViewDefault").PerformClick();
+                            Get<Button>("ButtonOk").PerformClick();
+                        });
+                        window.Menu("TsmiTool", "TsmiConfig");
+                    }
+                });
+                Assert.Equal(1, ApplicationSettings.Default.AutoPcGm);
+                Assert.Equal(standard, view.Font);
+            }
+            finally
+            {
+                ApplicationSettings.Default.AutoPcGm = 0;
+                ApplicationSettings.Default.Save();
+                ApplicationSettings2.Default.VoiceMove = false;
+                ApplicationSettings2.Default.Save();
+                view.Reset();
+            }
         }
     }
 }
