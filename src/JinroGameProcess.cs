@@ -530,6 +530,7 @@ namespace DiscordJinro
             // 人狼殺の記録をリセットします。
             Jinrosatsu = false;
             JinrosatsuCountNow = 1;
+            JinrosatsuFirstPlayer = null;
         }
         public void EndProcess()
         {
@@ -540,6 +541,7 @@ namespace DiscordJinro
             // 人狼殺の記録をリセットします。
             Jinrosatsu = false;
             JinrosatsuCountNow = 1;
+            JinrosatsuFirstPlayer = null;
         }
         public void ImpressionProcess()
         {

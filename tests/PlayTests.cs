@@ -257,6 +257,37 @@ namespace DiscordJinro.Tests
         }
 
         [Fact]
+        public async Task SpeakingTurnsFollowTheOpenTimeAtNoonInTheNextGameToo()
+        {
+            GameSettings.Default.Jinrosatsu = true;
+            try
+            {
+                var deal = new (string Name, Job Job)[] { ("GM", Job.村人), ("アリス", Job.人狼), ("ボブ", Job.村人), ("キャロル", Job.村人) };
+                JinroGame game = await Deal(deal);
+                async Task ASpeakerIsNamed()
+                {
+                    await ToNoon(game);
+                    Assert.False(game.JinrosatsuSpeakingAny);
+                    await Next(game);
+                    Assert.Contains(game.AlivePlayerList.Single(x => x.JinrosatsuSpeaking).Name, fixture.Last("全体"));
+                }
+                await ASpeakerIsNamed();
+
+                // A forced end, no 感想戦, and the next game with the same roles.
+                ServerFixture.Answer(DialogResult.Yes, DialogResult.No, DialogResult.Yes);
+                await game.Forced(Camp.村人);
+                await Next(game);
+                foreach (var d in deal) fixture.Player(game, d.Name).RequestJob = d.Job;
+                await Next(game);
+                await ASpeakerIsNamed();
+            }
+            finally
+            {
+                GameSettings.Default.Jinrosatsu = false;
+            }
+        }
+
+        [Fact]
         public async Task AForcedEndTakesTheChosenResult()
         {
             JinroGame game = await Deal(("GM", Job.村人), ("アリス", Job.人狼), ("ボブ", Job.妖狐), ("キャロル", Job.村人), ("デイブ", Job.村人));
