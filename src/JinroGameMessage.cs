@@ -203,9 +203,13 @@ namespace DiscordJinro
             message = Static.Add(message, clipText);
             if (ApplicationSettings.ClipboardPlayers)
             {
-                // Clipboard.SetText needs an STA thread. This call runs on whatever thread
-                // Progress is on; the vote count path uses a dedicated STA thread instead.
-                System.Windows.Forms.Clipboard.SetText(clipText);
+                ClipboarText = clipText;
+                // Clipboard access needs an STA thread, and Progress may run on any thread, so a
+                // dedicated one is started and joined before continuing, as for the vote count.
+                Thread thread = new Thread(ClipboardSetText);
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                thread.Join();
             }
 
             string log = Properties.GameMessages.Line;
