@@ -165,12 +165,13 @@ namespace DiscordJinro
 		public AbilitysLog() { }
 
 		/// <summary>
-		/// Stores targets by id for logging; Keys shares the player's list instead of copying it.
+		/// Stores targets by id for logging; Keys is a copy, so later changes to the player's list
+		/// leave the log as it was.
 		/// </summary>
 		public AbilitysLog(JinroPlayer player)
 		{
 			Abilitys abilityTarget = player.AbilityTarget;
-			Keys = abilityTarget.Keys;
+			Keys = new List<Ability>(abilityTarget.Keys);
 			foreach (JinroPlayer target in abilityTarget.Values) Values.Add(target.Id);
 		}
 	}
