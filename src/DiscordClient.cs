@@ -139,8 +139,9 @@ namespace DiscordJinro
         private bool IsUsers => UserList.Any();
 
         /// <summary>
-        /// Count is the time in milliseconds spent polling for the server in Connect. Once it
-        /// reaches Define.DelayWait, IsConnected stays false until a later Connect resets it to 0.
+        /// Count is the time in milliseconds spent polling for the server in Connect, without the
+        /// poll that finds it. Once it reaches Define.DelayWait, IsConnected stays false until a
+        /// later Connect resets it to 0.
         /// </summary>
         private bool IsWait => Count < Define.DelayWait;
 
@@ -258,6 +259,8 @@ namespace DiscordJinro
             catch (Exception e)
             {
 
+                // A failed request raises no update event, so nothing is left to swallow.
+                bufferId = 0;
                 LogFailed(e.Message);
                 return;
             }
@@ -1453,12 +1456,13 @@ namespace DiscordJinro
 
                     server = _client.Guilds.FirstOrDefault(x => x.Name == ServerSettings.Name);
 
-                    Count += Define.DelayConnect;
+                    if (server == null) Count += Define.DelayConnect;
                 }
                 while (server == null && IsWait);
 
-                // IsServer is true only when the loop ended before the limit. A timeout leaves it
-                // false, and the server-not-found branch below is taken.
+                // IsServer is true only when the loop ended before the limit; the poll that finds
+                // the server is not counted, so a server found on the last poll counts too. A
+                // timeout leaves it false, and the server-not-found branch below is taken.
                 IsServer = IsWait;
             }
             catch (HttpException e)

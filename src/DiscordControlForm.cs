@@ -219,6 +219,10 @@ namespace DiscordJinro {
             if (disposing && components != null) {
                 components.Dispose();
             }
+            if (disposing) {
+                // The handler hooked in Load leaves the settings, which outlive this form.
+                Settings.SettingChanging -= SettingChanging;
+            }
             base.Dispose(disposing);
         }
 

@@ -1750,7 +1750,7 @@ namespace DiscordJinro
         /// <param name="text">テキスト</param>
         /// <param name="name">名前</param>
         /// <param name="type">ログの種類</param>
-        void Log(LogData data, string text, string name, LogType type) => Log(this, new LogEventArgs(data, text, type));
+        void Log(LogData data, string text, string name, LogType type) => Log(this, new LogEventArgs(data, text, name, type));
 
         /// <summary>
         /// <para>各ログデータグリッドビューの行追加後の表示を整えます。</para>

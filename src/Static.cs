@@ -27,7 +27,7 @@ namespace DiscordJinro
 
         /// <summary>
         /// Each non-null argument replaces the first remaining match, left to right; null arguments
-        /// are skipped without consuming a match.
+        /// are skipped without consuming a match. An argument is inserted as it is, a $ included.
         /// </summary>
         public static string Rep(this string text, params object[] pattern)
         {
@@ -35,7 +35,7 @@ namespace DiscordJinro
             {
                 if (val != null)
                 {
-                    text = regex.Replace(text, val.ToString(), 1);
+                    text = regex.Replace(text, val.ToString().Replace("$", "$$"), 1);
                 }
             }
 
