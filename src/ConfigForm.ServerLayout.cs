@@ -13,7 +13,7 @@ namespace DiscordJinro
         /// Lays out the voice and server pages; docked children are added bottom-first, because
         /// WinForms docks the last-added control at the top.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeServerLayout()
         {
             // ********************************
             // ゲーム設定部

@@ -7,7 +7,7 @@ namespace DiscordJinro{
 		/// <summary>
 		/// Lays out token, game and view tab controls; start day allows only 0 or 1.
 		/// </summary>
-		private void InitializeComponentPart3() {
+		private void InitializeGameLayout() {
 			LabelServerToken.Name = "LabelServerToken";
 			LabelServerToken.Size = new System.Drawing.Size(60, 12);
 			LabelServerToken.TabIndex = 0;

@@ -1031,9 +1031,9 @@ namespace DiscordJinro
             this.GbApplicationVoice.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GbApplicationVoice.Location = new System.Drawing.Point(3, 3);
             this.GbApplicationVoice.Name = "GbApplicationVoice";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeServerLayout();
+            InitializeGameLayout();
+            InitializeViewLayout();
         }
     }
 }

@@ -5,7 +5,7 @@ namespace DiscordJinro
 
     public partial class ConfigForm : Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeViewLayout()
         {
             FlpViewTimer2.Controls.Add(ButtonViewTimerNightFore);
             FlpViewTimer2.Controls.Add(LabelViewTimerNoon);
