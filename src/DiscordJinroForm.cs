@@ -625,7 +625,7 @@ namespace DiscordJinro
             }
 
             // 設定ファイルを保存
-            bool Retry;
+            bool retry;
             do
             {
                 // 保存
@@ -633,13 +633,13 @@ namespace DiscordJinro
                 {
                     Settings.Save();
                     DiscordJinroFormSettings.Save();
-                    Retry = false;
+                    retry = false;
                 }
                 catch (Exception)
                 {
-                    Retry = Dialog.ErrorRetry(Properties.DialogMessages.ConfigSaveError) == DialogResult.Retry;
+                    retry = Dialog.ErrorRetry(Properties.DialogMessages.ConfigSaveError) == DialogResult.Retry;
                 }
-            } while (Retry);
+            } while (retry);
 
         }
 
