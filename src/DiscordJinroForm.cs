@@ -2297,12 +2297,12 @@ namespace DiscordJinro
                             // ターゲット
                             if (target || job)
                             {
-                                int jobIndex = CobGmPlayer.SelectedIndex;
+                                int playerIndex = CobGmPlayer.SelectedIndex;
                                 // ターゲットがある
-                                if (jobIndex >= 0)
+                                if (playerIndex >= 0)
                                 {
                                     // プレイヤー情報
-                                    JinroPlayer cobGmPlayer = DtGmPlayer.Rows[jobIndex].Field<JinroPlayer>("ValueMember");
+                                    JinroPlayer cobGmPlayer = DtGmPlayer.Rows[playerIndex].Field<JinroPlayer>("ValueMember");
 
                                     // ターゲット情報
                                     if (JinroGame.GmCommandTarget(value, cobGmPlayer))
@@ -2541,13 +2541,13 @@ namespace DiscordJinro
                             // ターゲット
                             else if (job)
                             {
-                                int targetIndex = CobGmJob.SelectedIndex;
+                                int jobIndex = CobGmJob.SelectedIndex;
 
                                 // ターゲット情報
-                                if (targetIndex >= 0)
+                                if (jobIndex >= 0)
                                 {
                                     // ターゲット情報
-                                    Job cobGmJob = DtGmJob.Rows[targetIndex].Field<Job>("ValueMember");
+                                    Job cobGmJob = DtGmJob.Rows[jobIndex].Field<Job>("ValueMember");
 
                                     // 実行フラグ
                                     if (!string.IsNullOrEmpty(value))
@@ -2564,7 +2564,7 @@ namespace DiscordJinro
                                         // ターゲット
                                         if (DtGmJob.Rows.Count > 0)
                                         {
-                                            CobGmJob.SelectedIndex = Math.Max(Math.Min(targetIndex - 1, DtGmJob.Rows.Count - 1), 0);
+                                            CobGmJob.SelectedIndex = Math.Max(Math.Min(jobIndex - 1, DtGmJob.Rows.Count - 1), 0);
                                         }
                                     }
                                 }
