@@ -2357,7 +2357,7 @@ namespace DiscordJinro
                             if (channelIndex >= 0)
                             {
                                 // チャンネル情報
-                                Discord.WebSocket.SocketTextChannel cobChannelPlayer = DtGmChannel.Rows[channelIndex].Field<Discord.WebSocket.SocketTextChannel>("ValueMember");
+                                Discord.WebSocket.SocketTextChannel cobGmChannel = DtGmChannel.Rows[channelIndex].Field<Discord.WebSocket.SocketTextChannel>("ValueMember");
 
                                 // ボタン
                                 ButtonGm.Enabled = JinroGame.GmCommandButton(value);
@@ -2608,12 +2608,12 @@ namespace DiscordJinro
                         if (index >= 0)
                         {
                             // チャンネル情報
-                            Discord.WebSocket.SocketTextChannel cobChannelPlayer = DtGmChannel.Rows[index].Field<Discord.WebSocket.SocketTextChannel>("ValueMember");
+                            Discord.WebSocket.SocketTextChannel cobGmChannel = DtGmChannel.Rows[index].Field<Discord.WebSocket.SocketTextChannel>("ValueMember");
 
                             // 実行フラグ
                             if (!string.IsNullOrEmpty(value))
                             {
-                                await JinroGame.GmCommand(value, cobChannelPlayer);
+                                await JinroGame.GmCommand(value, cobGmChannel);
 
                                 // チャンネル情報
                                 CobGm_SelectedIndexChanged();
