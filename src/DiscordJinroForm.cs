@@ -2013,14 +2013,13 @@ namespace DiscordJinro
             }
             DataGridView dataGridView = (DataGridView)sender;
 
-            string value;
             List<DataGridViewRow> dataGridViewSelectedRows = new List<DataGridViewRow>();
             foreach (DataGridViewRow row in dataGridView.SelectedRows)
             {
                 dataGridViewSelectedRows.Add(row);
             }
             dataGridViewSelectedRows.Reverse();
-            value = string.Empty;
+            string value = string.Empty;
 
             foreach (DataGridViewRow row in dataGridViewSelectedRows)
             {
