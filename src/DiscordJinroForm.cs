@@ -559,7 +559,7 @@ namespace DiscordJinro
             DgvPlayerSort();
 
             // ログ情報バインド
-            Log(Static.Rep(Properties.Resources.Start, new object[] { Assembly.GetExecutingAssembly().GetName().Version }), "");
+            Log(Static.Rep(Properties.Resources.Start, Assembly.GetExecutingAssembly().GetName().Version), "");
 
             // 自動接続
             if (ApplicationSettings.AutoConnect)
