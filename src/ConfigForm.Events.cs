@@ -496,15 +496,15 @@ namespace DiscordJinro
         /// <summary>
         /// RadioButtonを、特定の状態のラジオボタンを指定して表示させる記述を複数纏めたメソッドです。
         /// </summary>
-        public void RadioButtonLoad(int num, params RadioButton[] radioButton)
+        public void RadioButtonLoad(int index, params RadioButton[] radioButton)
         {
             int i = 0;
             foreach (var r in radioButton)
             {
-                // Exactly one button is checked when num is between 0 and the count minus one. For
-                // example, num 1 with three buttons checks only the second. A negative or too
-                // large num leaves every button unchecked.
-                r.Checked = num == i;
+                // Exactly one button is checked when index is between 0 and the count minus one.
+                // For example, index 1 with three buttons checks only the second. A negative or too
+                // large index leaves every button unchecked.
+                r.Checked = index == i;
                 i++;
             }
         }
