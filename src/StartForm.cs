@@ -202,7 +202,7 @@ namespace DiscordJinro
         private void StartForm_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Escの時
-            if (e.KeyChar == 27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 // フォームを閉じる
                 Close();
