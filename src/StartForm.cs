@@ -268,7 +268,7 @@ namespace DiscordJinro
         /// <summary>
         /// 人数が変更された場合
         /// </summary>
-        private void ValueChanged(Job job, int value, int value2, bool job01 = false)
+        private void ValueChanged(Job job, int value, int delta, bool job01 = false)
         {
             // Row index is enum value minus 1, so enum value 1 (村人) is row 0.
             DataGridViewTextBoxCell cell = (DataGridViewTextBoxCell)DgvStart[colValue, (int)job - 1];
@@ -278,28 +278,28 @@ namespace DiscordJinro
                 // 共有 steps straight between 0 and 2, so the buttons never leave it at 1: 0, then +
                 // gives 2, then + gives 3. Going back, 3 gives 2, then - gives 0. A delta of 0
                 // keeps the stored value.
-                if (value == 0 && value2 == +1)
+                if (value == 0 && delta == +1)
                 {
                     cell.Value = 2;
                 }
-                else if (value == 2 && value2 == -1)
+                else if (value == 2 && delta == -1)
                 {
                     cell.Value = 0;
                 }
                 else
                 {
-                    cell.Value = Math.Max(0, value + value2);
+                    cell.Value = Math.Max(0, value + delta);
                 }
             }
             else if (job == Job.猫又)
             {
                 // 猫又 is kept to 0 or 1.
-                cell.Value = Math.Max(0, Math.Min(1, value + value2));
+                cell.Value = Math.Max(0, Math.Min(1, value + delta));
             }
             else
             {
                 // Counts never go below 0 here. Only 村人, which is derived, can be negative.
-                cell.Value = Math.Max(0, value + value2);
+                cell.Value = Math.Max(0, value + delta);
             }
 
             // Bulk updates pass false and recompute 村人 once at the end.
