@@ -451,7 +451,7 @@ namespace DiscordJinro
                 // 役職一覧をセットする
                 foreach (DataGridViewRow row in DgvStart.Rows)
                 {
-                    string job = row.Cells[colJob].Value.ToString();
+                    string jobName = row.Cells[colJob].Value.ToString();
                     int value = (int) row.Cells[colValue].Value;
 
                     // Rows with a count of 0 are skipped, so their lack checkbox has no effect.
@@ -459,18 +459,18 @@ namespace DiscordJinro
                     {
                         // The cell holds the Job value itself, so its text parses back to the same
                         // enum member.
-                        Job tempJob = (Job) Enum.Parse(typeof(Job), job, true);
+                        Job job = (Job) Enum.Parse(typeof(Job), jobName, true);
 
                         for (int i = 0; i < value; i++)
                         {
-                            jobList.Add(tempJob);
+                            jobList.Add(job);
                         }
 
                         // Checked roles must be dealt. Unchecked roles add their count to the
                         // players whose role may be left out.
                         if ((bool) row.Cells[colLack].Value)
                         {
-                            jobLackList.Add(tempJob);
+                            jobLackList.Add(job);
                         }
                         else
                         {
