@@ -108,20 +108,17 @@ namespace DiscordJinro {
 
             // Marked rows are collected first because rows cannot be removed from the grid while
             // it is being enumerated.
-            var s = new List<RowChannel>();
-            foreach (DataGridViewRow x in DgvControl.Rows) {
-                var a = (DataGridViewButtonCell)x.Cells[ColumnDelete.Index];
-                if (a.Value.ToString() == Circle) {
-                    var b = x.Cells[ColumnObject.Index];
-                    s.Add(new RowChannel(x, (SocketTextChannel)b.Value));
+            var rowChannelList = new List<RowChannel>();
+            foreach (DataGridViewRow row in DgvControl.Rows) {
+                var deleteCell = (DataGridViewButtonCell)row.Cells[ColumnDelete.Index];
+                if (deleteCell.Value.ToString() == Circle) {
+                    rowChannelList.Add(new RowChannel(row, (SocketTextChannel)row.Cells[ColumnObject.Index].Value));
                 }
             }
 
-            foreach (var x in s) {
-                var row = x.Row;
-                var channel = x.Channel;
-                await DiscordClient.RemoveChannel(channel);
-                DgvControl.Rows.Remove(row);
+            foreach (var rowChannel in rowChannelList) {
+                await DiscordClient.RemoveChannel(rowChannel.Channel);
+                DgvControl.Rows.Remove(rowChannel.Row);
             }
             // Relists all channels so the grid matches the server after the deletions.
             ButtonRenew_Click();
