@@ -157,9 +157,9 @@ namespace DiscordJinro {
                     if (channel.Name != name) {
                         await channel.ModifyAsync(x => x.Name = name);
                     }
-                } catch (Exception x) {
+                } catch (Exception ex) {
                     Dialog.Error(Static.Rep(Properties.DialogMessages.TextChannelNameError,
-                        channel.Name, x.Message));
+                        channel.Name, ex.Message));
                     // On failure, the cell shows the channel's value again so the grid does not
                     // keep a value the server refused.
                     cell.Value = channel.Name;
@@ -171,9 +171,9 @@ namespace DiscordJinro {
                     if (channel.Topic != topic) {
                         await channel.ModifyAsync(x => x.Topic = topic);
                     }
-                } catch (Exception x) {
+                } catch (Exception ex) {
                     Dialog.Error(Static.Rep(Properties.DialogMessages.TextChannelTopicError,
-                        channel.Name, x.Message));
+                        channel.Name, ex.Message));
                     cell.Value = channel.Topic;
                 }
             }
@@ -191,8 +191,8 @@ namespace DiscordJinro {
 
             try {
                 DgvControl_CellContentClick(DgvControl.Rows[rowIndex], columnIndex);
-            } catch (IndexOutOfRangeException x) {
-                Dialog.Error(x.Message);
+            } catch (IndexOutOfRangeException ex) {
+                Dialog.Error(ex.Message);
             }
         }
 
@@ -207,8 +207,8 @@ namespace DiscordJinro {
                 } else {
                     cell.Value = Circle;
                 }
-            } catch (IndexOutOfRangeException x) {
-                Dialog.Error(x.Message);
+            } catch (IndexOutOfRangeException ex) {
+                Dialog.Error(ex.Message);
             }
         }
 
