@@ -16,14 +16,14 @@ namespace DiscordJinro
     {
 
 
-        /// <summary>
-        /// Holds a user id whose next member update was caused by this client itself.
-        /// Client_GuildMemberUpdated swallows that one event and resets the id to 0.
-        /// </summary>
         private DiscordSocketClient _client;
 
         private SocketGuild server;
 
+        /// <summary>
+        /// Holds a user id whose next member update was caused by this client itself.
+        /// Client_GuildMemberUpdated swallows that one event and resets the id to 0.
+        /// </summary>
         private ulong bufferId;
 
 
