@@ -213,21 +213,21 @@ namespace DiscordJinro
             await JinroGame.MessageReceived(message);
         }
 
-        private async Task Client_GuildMemberUpdated(Cacheable<SocketGuildUser, ulong> user1, SocketGuildUser user2)
+        private async Task Client_GuildMemberUpdated(Cacheable<SocketGuildUser, ulong> before, SocketGuildUser after)
         {
 
             // A nickname change made by UserNickname also arrives here as a member update. The
             // first update for the stored id is consumed and not passed to the game. Only one id
             // is held at a time, so a second rename started before the first event arrives
             // replaces it.
-            if (user1.Id == bufferId)
+            if (before.Id == bufferId)
             {
 
                 bufferId = 0;
                 return;
             }
 
-            await JinroGame.GuildMemberUpdated(user1.Value, user2);
+            await JinroGame.GuildMemberUpdated(before.Value, after);
         }
 
 
