@@ -412,9 +412,9 @@ namespace DiscordJinro
 
             if (!channel.GetPermissionOverwrite(user).HasValue) return;
 
-            string usr;
+            string usr = Static.Name(user);
 
-            string success = Static.Rep(DiscordMessages.ChannelVoiceUserPermissionRemove, channel.Name, usr = Static.Name(user));
+            string success = Static.Rep(DiscordMessages.ChannelVoiceUserPermissionRemove, channel.Name, usr);
 
             string failed = Static.Add(Static.Rep(DiscordMessages.ChannelVoiceUserPermissionRemove, channel.Name, usr), DiscordMessages.ErrorMessage);
 
@@ -489,9 +489,9 @@ namespace DiscordJinro
             // and deny bits is already present. Repeated setup therefore costs no API calls.
             if (ow.HasValue) if (permission.Value.AllowValue == ow.Value.AllowValue) if (permission.Value.DenyValue == ow.Value.DenyValue) return;
 
-            string usr;
+            string usr = Static.Name(user);
 
-            string success = Static.Rep(DiscordMessages.ChannelTextUserPermission, channel.Name, usr = Static.Name(user), permission.Name);
+            string success = Static.Rep(DiscordMessages.ChannelTextUserPermission, channel.Name, usr, permission.Name);
 
             string failed = Static.Add(Static.Rep(DiscordMessages.ChannelTextUserPermission, channel.Name, usr, permission.Name), DiscordMessages.ErrorMessage);
 
@@ -524,9 +524,9 @@ namespace DiscordJinro
 
             if (ow.HasValue) if (permission.Value.AllowValue == ow.Value.AllowValue) if (permission.Value.DenyValue == ow.Value.DenyValue) return;
 
-            string usr;
+            string usr = Static.Name(user);
 
-            string success = Static.Rep(DiscordMessages.ChannelTextUserPermission, channel.Name, usr = Static.Name(user), permission.Name);
+            string success = Static.Rep(DiscordMessages.ChannelTextUserPermission, channel.Name, usr, permission.Name);
 
             string failed = Static.Add(Static.Rep(DiscordMessages.ChannelTextUserPermission, channel.Name, usr, permission.Name), DiscordMessages.ErrorMessage);
 
@@ -559,9 +559,9 @@ namespace DiscordJinro
 
             if (ow.HasValue) if (permission.Value.AllowValue == ow.Value.AllowValue) if (permission.Value.DenyValue == ow.Value.DenyValue) return;
 
-            string usr;
+            string usr = Static.Name(user);
 
-            string success = Static.Rep(DiscordMessages.ChannelVoiceUserPermission, channel.Name, usr = Static.Name(user), permission.Name);
+            string success = Static.Rep(DiscordMessages.ChannelVoiceUserPermission, channel.Name, usr, permission.Name);
 
             string failed = Static.Add(Static.Rep(DiscordMessages.ChannelVoiceUserPermission, channel.Name, usr, permission.Name), DiscordMessages.ErrorMessage);
 
@@ -804,9 +804,9 @@ namespace DiscordJinro
 
             if (channel == null) return;
 
-            string name;
+            string name = channel.Name;
 
-            string success = Static.Rep(DiscordMessages.ChannelTextRemove, name = channel.Name);
+            string success = Static.Rep(DiscordMessages.ChannelTextRemove, name);
 
             string failed = Static.Add(Static.Rep(DiscordMessages.ChannelTextRemove, name), DiscordMessages.ErrorMessage);
 
@@ -847,9 +847,9 @@ namespace DiscordJinro
 
             if (channel == null) return;
 
-            string name;
+            string name = channel.Name;
 
-            string success = Static.Rep(DiscordMessages.ChannelTextRemove, name = channel.Name);
+            string success = Static.Rep(DiscordMessages.ChannelTextRemove, name);
 
             string failed = Static.Add(Static.Rep(DiscordMessages.ChannelTextRemove, name), DiscordMessages.ErrorMessage);
 
