@@ -941,13 +941,13 @@ namespace DiscordJinro
                 try
                 {
 
-                    var v = await Server.CreateVoiceChannelAsync(name);
+                    var voiceChannel = await Server.CreateVoiceChannelAsync(name);
 
                     await Task.Delay(Define.DelayChannel);
 
                     // The created channel is fetched again from the socket cache. The value is not
                     // used later, so the cache lookup has no effect on what this method returns.
-                    ch = Server.GetVoiceChannel(v.Id);
+                    ch = Server.GetVoiceChannel(voiceChannel.Id);
                 }
                 catch (Exception e)
                 {
