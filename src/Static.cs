@@ -29,13 +29,13 @@ namespace DiscordJinro
         /// Each non-null argument replaces the first remaining match, left to right; null arguments
         /// are skipped without consuming a match. An argument is inserted as it is, a $ included.
         /// </summary>
-        public static string Rep(this string text, params object[] pattern)
+        public static string Rep(this string text, params object[] values)
         {
-            foreach (object val in pattern)
+            foreach (object value in values)
             {
-                if (val != null)
+                if (value != null)
                 {
-                    text = regex.Replace(text, val.ToString().Replace("$", "$$"), 1);
+                    text = regex.Replace(text, value.ToString().Replace("$", "$$"), 1);
                 }
             }
 
