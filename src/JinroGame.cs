@@ -56,7 +56,7 @@ namespace DiscordJinro
         /// reference to this list across that phase.
         /// </summary>
         public List<JinroPlayer> PlayerList = new List<JinroPlayer>();
-        private int max = 30;
+        private int playerMax = 30;
         /// <summary>
         /// A placeholder target with id 0. A hunter whose ability target still holds this player
         /// has not fired yet.

@@ -284,11 +284,11 @@ namespace DiscordJinro
         /// </summary>
         private async Task<bool> IsPlayerMax(string name, bool single, SocketGuildUser user = null)
         {
-            // The cap is the field max, 30 players.
-            if (max <= PlayerList.Count)
+            // The cap is the field playerMax, 30 players.
+            if (playerMax <= PlayerList.Count)
             {
                 string player = (user == null ? DiscordJinro.Properties.Resources.NPC : user.Username);
-                string error = Static.Rep(Properties.GameMessages.PlayerMaxError, name, player, max);
+                string error = Static.Rep(Properties.GameMessages.PlayerMaxError, name, player, playerMax);
 
                 // ユーザーからの参加なら
                 if (user != null)
