@@ -200,9 +200,9 @@ namespace DiscordJinro
                 List<string> nameList = new List<string>();
                 // Settings hold one NPC name per line. Empty lines come through as empty names,
                 // which the 参加 overload rejects.
-                foreach (string str in VerificationSettings.NPC.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
+                foreach (string name in VerificationSettings.NPC.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                 {
-                    nameList.Add(str);
+                    nameList.Add(name);
                 }
                 await 複数参加(nameList, buffer);
             }
@@ -287,8 +287,8 @@ namespace DiscordJinro
             // The cap is the field playerMax, 30 players.
             if (playerMax <= PlayerList.Count)
             {
-                string player = (user == null ? DiscordJinro.Properties.Resources.NPC : user.Username);
-                string error = Static.Rep(Properties.GameMessages.PlayerMaxError, name, player, playerMax);
+                string userName = (user == null ? DiscordJinro.Properties.Resources.NPC : user.Username);
+                string error = Static.Rep(Properties.GameMessages.PlayerMaxError, name, userName, playerMax);
 
                 // ユーザーからの参加なら
                 if (user != null)
@@ -318,8 +318,8 @@ namespace DiscordJinro
             // 一人でも重複する場合
             if (PlayerList.Any(x => x.name == name))
             {
-                string player = (user != null ? user.Username : DiscordJinro.Properties.Resources.NPC);
-                string error = Static.Rep(Properties.GameMessages.PlayerNameDuplicationError, name, player);
+                string userName = (user != null ? user.Username : DiscordJinro.Properties.Resources.NPC);
+                string error = Static.Rep(Properties.GameMessages.PlayerNameDuplicationError, name, userName);
 
                 // ユーザーからの参加なら
                 if (user != null)
@@ -372,8 +372,8 @@ namespace DiscordJinro
                 // ユーザー名の変更
                 await DiscordClient.UserNickname(user, name);
 
-                string player = (user == null ? DiscordJinro.Properties.Resources.NPC : user.Username);
-                string error = Static.Rep(Properties.GameMessages.PlayerNameFormatError, name, player, formatStr);
+                string userName = (user == null ? DiscordJinro.Properties.Resources.NPC : user.Username);
+                string error = Static.Rep(Properties.GameMessages.PlayerNameFormatError, name, userName, formatStr);
                 // ユーザーからの参加なら
                 if (user != null)
                 {
@@ -412,15 +412,15 @@ namespace DiscordJinro
                         string messageGe = "";
                         if (isRequest)
                         {
-                            string job = "";
-                            foreach (Job j in Enum.GetValues(typeof(Job)))
+                            string jobs = "";
+                            foreach (Job job in Enum.GetValues(typeof(Job)))
                             {
-                                job = $"{job}\n{Ability.希望}→{j}";
+                                jobs = $"{jobs}\n{Ability.希望}→{job}";
                             }
 
                             message = Properties.GameMessages.RequestStart;
                             messageGe = Static.Add(message, Properties.GameMessages.RequestStartGeneral);
-                            messageGe = Static.Add(messageGe, Static.Rep(Properties.GameMessages.RequestJob, job));
+                            messageGe = Static.Add(messageGe, Static.Rep(Properties.GameMessages.RequestJob, jobs));
 
                             // While requests are open, general text is closed to sending. It goes
                             // back to default when requests stop.
