@@ -130,21 +130,21 @@ namespace DiscordJinro
             {
                 List<Job> jobDistributeList = new List<Job>();
 
-                int gm = 0, gmCount = 100;
+                int gmTry = 0, gmTryMax = 100;
                 do
                 {
                     Job gmJob = Job.なし;
                     // The GM gets a random role from the pool, leaving out excluded roles and ones
                     // already tried. Each outer attempt records that role, so the GM is not
                     // offered it again.
-                    if (Gm.RequestJob == Job.なし || gm > 0)
+                    if (Gm.RequestJob == Job.なし || gmTry > 0)
                     {
                         // First() throws if every allowed role has already been tried.
                         gmJob = JobList.Except(JobLackList).Except(jobDistributeList).OrderBy(x => Guid.NewGuid()).First();
                         Gm.RequestJob = gmJob;
                     }
 
-                    int count = 0, countCount = 100;
+                    int count = 0, countMax = 100;
                     // Retries up to 100 times while the GM still ends up with an excluded role.
                     // Every player's role is reset at the start of each try, so each try deals the
                     // whole deck anew.
@@ -170,9 +170,9 @@ namespace DiscordJinro
                         }
 
                         count++;
-                    } while (JobLackList.Any(x => x == Gm.Job) && count < countCount);
+                    } while (JobLackList.Any(x => x == Gm.Job) && count < countMax);
 
-                    gm++;
+                    gmTry++;
 
                     jobDistributeList.Add(gmJob);
 
@@ -180,7 +180,7 @@ namespace DiscordJinro
                     {
                         break;
                     }
-                } while (gm < gmCount);
+                } while (gmTry < gmTryMax);
             }
             else
             {
@@ -188,10 +188,10 @@ namespace DiscordJinro
 
                 // Without requests, the deck is reshuffled until the GM's slot holds a role
                 // outside JobLackList. This loops forever if every role is excluded.
-                int gm = PlayerList.IndexOf(PlayerList.FirstOrDefault(x => x.IsGm));
+                int gmIndex = PlayerList.IndexOf(PlayerList.FirstOrDefault(x => x.IsGm));
                 // Uses the GM's index in PlayerList, which assumes the deck is as long as
                 // PlayerList.
-                while (JobLackList.Any(x => x == jobDistributeList[gm]))
+                while (JobLackList.Any(x => x == jobDistributeList[gmIndex]))
                 {
                     jobDistributeList = JobList.OrderBy(x => Guid.NewGuid()).ToList();
                 }
@@ -220,7 +220,7 @@ namespace DiscordJinro
 
             #region プレイヤースレッドの抽出
 
-            List<JinroPlayer> playyer = new List<JinroPlayer>();
+            List<JinroPlayer> newPlayerList = new List<JinroPlayer>();
             // Each base player is replaced by an instance of the class named after its role,
             // copying its data through Set. The list is copied first because players are removed
             // while it runs.
@@ -232,20 +232,20 @@ namespace DiscordJinro
                 JinroPlayer jinroPlayer = PlayerList.FirstOrDefault();
                 if (type != null && jinroPlayer != null)
                 {
-                    JinroPlayer jinroPlayer1 = (JinroPlayer)type.InvokeMember(null, BindingFlags.CreateInstance, null, null, null);
-                    jinroPlayer1.Set(jinroPlayer);
-                    jinroPlayer1.GameInfoEvent += GameInfo;
-                    jinroPlayer1.LogEvent += Log;
-                    jinroPlayer1.PlayerInfoEvent += PlayerInfo;
-                    jinroPlayer1.TimerEvent += Timer;
-                    playyer.Add(jinroPlayer1);
+                    JinroPlayer newPlayer = (JinroPlayer)type.InvokeMember(null, BindingFlags.CreateInstance, null, null, null);
+                    newPlayer.Set(jinroPlayer);
+                    newPlayer.GameInfoEvent += GameInfo;
+                    newPlayer.LogEvent += Log;
+                    newPlayer.PlayerInfoEvent += PlayerInfo;
+                    newPlayer.TimerEvent += Timer;
+                    newPlayerList.Add(newPlayer);
                     PlayerList.Remove(jinroPlayer);
                 }
             }
 
             // The new list holds subclass instances with the game events attached. Players whose
             // role has no class are dropped.
-            PlayerList = playyer;
+            PlayerList = newPlayerList;
 
             #endregion
 
