@@ -142,37 +142,37 @@ namespace DiscordJinro
         {
             Timer(this, new TimerEventArgs(min, sec));
         }
-        protected void Timer(TimerOperation to)
+        protected void Timer(TimerOperation operation)
         {
-            if (to == TimerOperation.Start)
+            if (operation == TimerOperation.Start)
             {
                 // The values -1,0 mean start and 0,-1 mean stop. A plain countdown is never
                 // negative.
                 Timer(-1, 0);
             }
-            else if (to == TimerOperation.Stop)
+            else if (operation == TimerOperation.Stop)
             {
                 Timer(0, -1);
             }
         }
-        protected void Timer(decimal min, decimal sec, decimal mns, decimal minMin, decimal minSec)
+        protected void Timer(decimal min, decimal sec, decimal minus, decimal minMin, decimal minSec)
         {
             // 経過日数により短くする
-            if (mns > 0)
+            if (minus > 0)
             {
-                // Time shrinks by mns seconds for each elapsed day, with a floor at the minimum.
-                // Phases other than night count from the day after. With 5:00, mns 30, two days
+                // Time shrinks by minus seconds for each elapsed day, with a floor at the minimum.
+                // Phases other than night count from the day after. With 5:00, minus 30, two days
                 // in, and a minimum of 2:00, the result is 4:00.
-                decimal ref_time = min * 60 + sec;
-                ref_time -= mns * (day - StartDay - (Time == Time.夜 ? 0 : 1));
-                decimal mns_time = minMin * 60 + minSec;
-                if (ref_time < mns_time)
+                decimal total = min * 60 + sec;
+                total -= minus * (day - StartDay - (Time == Time.夜 ? 0 : 1));
+                decimal minimum = minMin * 60 + minSec;
+                if (total < minimum)
                 {
-                    ref_time = mns_time;
+                    total = minimum;
                 }
 
-                minute = Math.Floor(ref_time / 60);
-                second = ref_time % 60;
+                minute = Math.Floor(total / 60);
+                second = total % 60;
             }
             else
             {
