@@ -502,12 +502,12 @@ namespace DiscordJinro
                 {
                     string abilityLog = Static.Rep(Properties.GameMessages.AbilityLogJob, jinroJob.Job, keyValue.Key);
 
-                    int cut = 0;
+                    int count = 0;
                     foreach (JinroPlayer targetPlayer in keyValue.Value)
                     {
-                        string log = (cut == 0 ? Properties.GameMessages.AbilityLogTarget1 : Properties.GameMessages.AbilityLogTarget2);
+                        string log = (count == 0 ? Properties.GameMessages.AbilityLogTarget1 : Properties.GameMessages.AbilityLogTarget2);
                         abilityLog += Static.Rep(log, targetPlayer.name);
-                        cut++;
+                        count++;
                     }
 
                     message = Static.Add(message, abilityLog);
