@@ -155,17 +155,17 @@ namespace DiscordJinro
             jobs.Remove(gmJob);
 
             // 勝利判定
-            List<JinroPlayer> jinroPlayer = new List<JinroPlayer>();
+            List<JinroPlayer> jinroPlayers = new List<JinroPlayer>();
             foreach (Job job in jobs)
             {
                 Type type = Type.GetType($"DiscordJinro.{job}");
                 if (type != null)
                 {
                     JinroPlayer player = (JinroPlayer)type.InvokeMember(null, System.Reflection.BindingFlags.CreateInstance, null, null, null);
-                    jinroPlayer.Add(player);
+                    jinroPlayers.Add(player);
                 }
             }
-            Camp camp = IsContinue(jinroPlayer);
+            Camp camp = IsContinue(jinroPlayers);
             return (camp == Camp.決定前);
         }
         public Camp IsContinue(List<JinroPlayer> playerList)
@@ -176,16 +176,16 @@ namespace DiscordJinro
             // wolves the wolves win, or the fox wins if one is alive.
             int village = playerList.Count(x => x.Job != Job.人狼 && x.Job != Job.妖狐);
             int wolf = playerList.Count(x => x.Job == Job.人狼);
-            int cursed = playerList.Count(x => x.Job == Job.妖狐);
+            int fox = playerList.Count(x => x.Job == Job.妖狐);
             if (wolf == 0)
             {
                 // 人狼がいなければ、妖狐の有無で決まる。
-                result = (cursed == 0 ? Camp.村人 : Camp.妖狐);
+                result = (fox == 0 ? Camp.村人 : Camp.妖狐);
             }
             // 村人の数が人狼の数以下であれば人狼陣営の勝利。
             else if (village <= wolf)
             {
-                result = (cursed == 0 ? Camp.人狼 : Camp.妖狐);
+                result = (fox == 0 ? Camp.人狼 : Camp.妖狐);
             }
 
             return result;
@@ -235,14 +235,14 @@ namespace DiscordJinro
         /// <summary>
         /// GMが任意陣営の勝利を決定します。
         /// </summary>
-        public async Task Forced(Camp c)
+        public async Task Forced(Camp camp)
         {
-            if (Dialog.Confirm(Static.Rep(Properties.DialogMessages.Forced, c)) == DialogResult.Yes)
+            if (Dialog.Confirm(Static.Rep(Properties.DialogMessages.Forced, camp)) == DialogResult.Yes)
             {
-                victory = c;
+                victory = camp;
                 // The phase is set first, then Progress runs with 判定 so the current phase is
                 // handled directly.
-                SetTime(c == Camp.廃村 ? Time.廃村 : Time.終了);
+                SetTime(camp == Camp.廃村 ? Time.廃村 : Time.終了);
                 await Progress(Time.判定);
             }
         }
