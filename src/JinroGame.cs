@@ -1221,11 +1221,11 @@ namespace DiscordJinro
                 int count = AlivePlayerList.Count;
                 for (int i = 0; i < count; i++)
                 {
-                    JinroPlayer vote = AlivePlayerList[i];
+                    JinroPlayer voter = AlivePlayerList[i];
                     // Wraps to the first player when i is the last index.
                     JinroPlayer target = (i + 1 == count ? AlivePlayerList[0] : AlivePlayerList[i + 1]);
 
-                    await vote.Command(new Command(ability, vote, false, target));
+                    await voter.Command(new Command(ability, voter, false, target));
                 }
             }
             catch (IndexOutOfRangeException ex)
