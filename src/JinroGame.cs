@@ -119,8 +119,7 @@ namespace DiscordJinro
             // of it.
             BeforeGameProcess();
 
-            string bot = Properties.GameMessages.Bot;
-            LogSuccess(bot);
+            LogSuccess(Properties.GameMessages.Bot);
 
             string message = Properties.GameMessages.Line;
             message = Static.Add(message, Properties.GameMessages.Bot);

@@ -94,10 +94,8 @@ namespace DiscordJinro
         /// </summary>
         public async Task DistributionMessage()
         {
-            string gameMessage = Properties.GameMessages.Line;
-
             // ルール
-            string message = Static.Add(gameMessage, Properties.GameMessages.Rule);
+            string message = Static.Add(Properties.GameMessages.Line, Properties.GameMessages.Rule);
             // Placeholder order is noon, night, then vote. Each minute is followed by its
             // two-digit seconds.
             message = Static.Rep(message, GameSettings.NoonMinute, GameSettings.NoonSecond.ToString("00"), GameSettings.NightMinute, GameSettings.NightSecond.ToString("00"), GameSettings.VoteMinute, GameSettings.VoteSecond.ToString("00"));
@@ -295,9 +293,7 @@ namespace DiscordJinro
         {
             string timeMessage = "";
             // A timer at zero is read as no time limit for the vote.
-            bool timerEnd = IsTimerEnd;
-
-            if (timerEnd)
+            if (IsTimerEnd)
             {
                 timeMessage = Properties.GameMessages.VoteUnlimitedTime;
             }

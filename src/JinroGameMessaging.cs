@@ -56,8 +56,7 @@ namespace DiscordJinro
         /// </summary>
         public async Task MessageGeneral()
         {
-            string message = MessageBuffer;
-            await MessageGeneral(message);
+            await MessageGeneral(MessageBuffer);
         }
 
         /// <summary>

@@ -354,8 +354,7 @@ namespace DiscordJinro
                             if (JinrosatsuCountNow == 1)
                             {
                                 // 最初の発言者がいなければランダムに決める
-                                JinroPlayer first = JinrosatsuFirstPlayer;
-                                first = first ?? AlivePlayerList.OrderBy(x => Guid.NewGuid()).FirstOrDefault();
+                                JinroPlayer first = JinrosatsuFirstPlayer ?? AlivePlayerList.OrderBy(x => Guid.NewGuid()).FirstOrDefault();
                                 first.JinrosatsuSpeaking = true;
                                 JinrosatsuFirstPlayer = first;
                             }

@@ -207,8 +207,7 @@ namespace DiscordJinro
                 {
                     text = $"{text} {jinroPlayer.Name}";
                 }
-                string log = Static.Rep(Properties.GameGmMessages.VoteNo, count, text);
-                LogWarning(log);
+                LogWarning(Static.Rep(Properties.GameGmMessages.VoteNo, count, text));
 
                 return true;
             }

@@ -165,8 +165,7 @@ namespace DiscordJinro
                     jinroPlayers.Add(player);
                 }
             }
-            Camp camp = IsContinue(jinroPlayers);
-            return (camp == Camp.決定前);
+            return (IsContinue(jinroPlayers) == Camp.決定前);
         }
         public Camp IsContinue(List<JinroPlayer> playerList)
         {
