@@ -319,7 +319,7 @@ namespace DiscordJinro
             VoteCount = 1;
 
             // 対象者を構築します。
-            VoteList = AlivePlayerList.ToList();
+            VoteList = AlivePlayerList;
 
             if (GameSettings.Jinrosatsu)
             {

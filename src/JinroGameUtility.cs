@@ -198,7 +198,7 @@ namespace DiscordJinro
             // checking.
             if (victory == Camp.決定前)
             {
-                Camp camp = IsContinue(AlivePlayerList.ToList());
+                Camp camp = IsContinue(AlivePlayerList);
                 if (camp == Camp.決定前)
                 {
                     return true;
