@@ -332,9 +332,9 @@ namespace DiscordJinro
         /// </summary>
         public bool IsPlay
         {
-            // Depends on the enum order: members 1 through 6 count as play. Inserting a member
-            // before them shifts this range.
-            get { return 1 <= (int)Time && (int)Time <= 6; }
+            // Depends on the enum order: the members from 配布 through 開票 count as play.
+            // Inserting a member between them widens this range.
+            get { return Time.配布 <= Time && Time <= Time.開票; }
         }
 
         /// <summary>
