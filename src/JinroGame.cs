@@ -251,8 +251,7 @@ namespace DiscordJinro
         /// </summary>
         public void SetTime(Time value)
         {
-            // Both branches of the ternary yield value, so this is just time = value.
-            time = (value == Time.開始前) ? Time.開始前 : value;
+            time = value;
 
             // Going back to 開始前 starts a new game: the game number goes up, the day goes back to
             // the start day, and the winner is cleared.
