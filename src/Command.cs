@@ -60,8 +60,8 @@ namespace DiscordJinro
 			// An all-digit name is not parsed, as in the player's constructor below.
 			if (!Regex.IsMatch(name, @"^\d+$"))
 			{
-				if (System.Enum.TryParse(name, out GameCommand gc)) GameCommand = gc;
-				if (System.Enum.TryParse(name, out Ability pc)) Ability = pc;
+				if (System.Enum.TryParse(name, out GameCommand gameCommand)) GameCommand = gameCommand;
+				if (System.Enum.TryParse(name, out Ability ability)) Ability = ability;
 			}
 		}
 
@@ -86,32 +86,32 @@ namespace DiscordJinro
 			// would yield a bogus value.
 			if (!Regex.IsMatch(name, @"^\d+$"))
 			{
-				if (System.Enum.TryParse(name, out GameCommand gc)) GameCommand = gc;
-				if (System.Enum.TryParse(name, out Ability pc)) Ability = pc;
+				if (System.Enum.TryParse(name, out GameCommand gameCommand)) GameCommand = gameCommand;
+				if (System.Enum.TryParse(name, out Ability ability)) Ability = ability;
 			}
 		}
 
 		/// <summary>
 		/// Built by code rather than from a message, so Message, Text and Name stay empty.
 		/// </summary>
-		public Command(Ability pc, JinroPlayer player, bool gm, JinroPlayer target = null)
+		public Command(Ability ability, JinroPlayer player, bool gm, JinroPlayer target = null)
 		{
 			Channel = player.Channel;
 			User = player.User;
 			Player = player;
 			isGm = gm;
 			Target = target;
-			Ability = pc;
+			Ability = ability;
 		}
 
-		public Command(Ability pc, JinroPlayer player, bool gm, string target)
+		public Command(Ability ability, JinroPlayer player, bool gm, string target)
 		{
 			Channel = player.Channel;
 			User = player.User;
 			Player = player;
 			isGm = gm;
 			targetText = target;
-			Ability = pc;
+			Ability = ability;
 		}
 	}
 }

@@ -27,8 +27,8 @@ namespace DiscordJinro
 				}
 			}
 			// With no command part, name stays empty and both enums keep their defaults.
-			if (System.Enum.TryParse(name, out GameCommand gc)) GameCommand = gc;
-			if (System.Enum.TryParse(name, out Ability pc)) Ability = pc;
+			if (System.Enum.TryParse(name, out GameCommand gameCommand)) GameCommand = gameCommand;
+			if (System.Enum.TryParse(name, out Ability ability)) Ability = ability;
 		}
 	}
 }
