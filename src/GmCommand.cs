@@ -18,11 +18,11 @@ namespace DiscordJinro
 			if (Player != null) Channel = Player.Channel;
 			if (split.Length == 2)
 			{
-				string[] split2 = split[1].Split(Resources.CommandSplit.ToCharArray(), 2);
-				name = split2[0];
-				if (split2.Length == 2)
+				string[] nameAndTarget = split[1].Split(Resources.CommandSplit.ToCharArray(), 2);
+				name = nameAndTarget[0];
+				if (nameAndTarget.Length == 2)
 				{
-					targetText = split2[1];
+					targetText = nameAndTarget[1];
 					Target = JinroGame.GetPlayer(targetText);
 				}
 			}
