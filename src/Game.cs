@@ -32,8 +32,7 @@ namespace DiscordJinro
             VoteMax = jinroGame.VoteMax;
             foreach (JinroPlayer jinroPlayer in jinroGame.PlayerList)
             {
-                Player item = new Player(jinroPlayer);
-                PlayerList.Add(item);
+                PlayerList.Add(new Player(jinroPlayer));
             }
 
             // Later phases must be appended by the caller; this constructor records just the phase
