@@ -186,11 +186,11 @@ namespace DiscordJinro
 
                 if (value != Status.生存)
                 {
-                    if (200 <= (int)value && (int)value < 400)
+                    if (Status.噛 <= value && value < Status.吊)
                     {
                         dead = Status.噛;
                     }
-                    else if (400 <= (int)value)
+                    else if (Status.吊 <= value)
                     {
                         dead = Status.吊;
                     }
