@@ -503,18 +503,18 @@ namespace DiscordJinro
         /// a command separator is rejected and the nickname is set back to beforeName. Only a
         /// change that passes both checks updates name and is announced.
         /// </summary>
-        public async Task Rename(SocketGuildUser user1, SocketGuildUser user2)
+        public async Task Rename(SocketGuildUser beforeUser, SocketGuildUser afterUser)
         {
-            string beforeName = Static.Name(user1);
-            string afterName = Static.Name(user2);
+            string beforeName = Static.Name(beforeUser);
+            string afterName = Static.Name(afterUser);
 
             if (Time != Time.開始前) return;
 
             if (beforeName == afterName) return;
 
-            if (await IsNameDuplication(beforeName, afterName, user2)) return;
+            if (await IsNameDuplication(beforeName, afterName, afterUser)) return;
 
-            if (await IsNameFormat(beforeName, afterName, user2)) return;
+            if (await IsNameFormat(beforeName, afterName, afterUser)) return;
 
             name = afterName;
             PlayerInfo();
@@ -599,10 +599,10 @@ namespace DiscordJinro
         /// player goes away when they leave Online. Changes between two non-Online states do
         /// nothing.
         /// </summary>
-        public async Task AwayChanged(SocketGuildUser user1, SocketGuildUser user2)
+        public async Task AwayChanged(SocketGuildUser beforeUser, SocketGuildUser afterUser)
         {
-            UserStatus before = user1.Status;
-            UserStatus after = user2.Status;
+            UserStatus before = beforeUser.Status;
+            UserStatus after = afterUser.Status;
 
             if (away == Away.離席 && before != UserStatus.Online && after == UserStatus.Online)
             {
