@@ -1413,13 +1413,13 @@ namespace DiscordJinro
         /// Timer requests use negative values as signals. Reset is sent as (-1, 0) and Stop as (0,
         /// -1). Any other operation sends nothing.
         /// </summary>
-        protected void Timer(TimerOperation to)
+        protected void Timer(TimerOperation operation)
         {
-            if (to == TimerOperation.Reset)
+            if (operation == TimerOperation.Reset)
             {
                 Timer(-1, 0);
             }
-            else if (to == TimerOperation.Stop)
+            else if (operation == TimerOperation.Stop)
             {
                 Timer(0, -1);
             }
