@@ -1,7 +1,7 @@
 namespace DiscordJinro.Properties {
-    /// &lt;summary&gt;
+    /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
-    /// &lt;/summary&gt;
+    /// </summary>
     // このクラスは StronglyTypedResourceBuilder クラスが ResGen
     // または Visual Studio のようなツールを使用して自動的に生成されました。
     // メンバーを追加または削除するには、.ResX ファイルを編集して、/str オプションと共に
@@ -19,9 +19,9 @@ namespace DiscordJinro.Properties {
         internal DialogMessages() {
         }
         
-        /// &lt;summary&gt;
+        /// <summary>
         ///   このクラスで使用されているキャッシュされた ResourceManager インスタンスを返します。
-        /// &lt;/summary&gt;
+        /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
@@ -33,10 +33,10 @@ namespace DiscordJinro.Properties {
             }
         }
         
-        /// &lt;summary&gt;
+        /// <summary>
         ///   このリソース クラスを使用して、すべての resource lookup を上書きする
         ///   CurrentUICulture プロパティ。
-        /// &lt;/summary&gt;
+        /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Globalization.CultureInfo Culture {
             get {
