@@ -213,21 +213,21 @@ namespace DiscordJinro
             await JinroGame.MessageReceived(message);
         }
 
-        private async Task Client_GuildMemberUpdated(Cacheable<SocketGuildUser, ulong> before, SocketGuildUser after)
+        private async Task Client_GuildMemberUpdated(Cacheable<SocketGuildUser, ulong> beforeUser, SocketGuildUser afterUser)
         {
 
             // A nickname change made by UserNickname also arrives here as a member update. The
             // first update for the stored id is consumed and not passed to the game. Only one id
             // is held at a time, so a second rename started before the first event arrives
             // replaces it.
-            if (before.Id == bufferId)
+            if (beforeUser.Id == bufferId)
             {
 
                 bufferId = 0;
                 return;
             }
 
-            await JinroGame.GuildMemberUpdated(before.Value, after);
+            await JinroGame.GuildMemberUpdated(beforeUser.Value, afterUser);
         }
 
 

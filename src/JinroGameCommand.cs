@@ -131,42 +131,42 @@ namespace DiscordJinro
         /// <summary>
         /// メンバーの更新を処理します。
         /// </summary>
-        public async Task GuildMemberUpdated(SocketGuildUser user1, SocketGuildUser user2)
+        public async Task GuildMemberUpdated(SocketGuildUser beforeUser, SocketGuildUser afterUser)
         {
-            if (user1.Nickname != user2.Nickname)
+            if (beforeUser.Nickname != afterUser.Nickname)
             {
-                await Rename(user1, user2);
+                await Rename(beforeUser, afterUser);
             }
-            if (user1.Status != user2.Status)
+            if (beforeUser.Status != afterUser.Status)
             {
-                await AwayChanged(user1, user2);
+                await AwayChanged(beforeUser, afterUser);
             }
         }
         /// <summary>
         /// ニックネームの変更を処理します。
         /// </summary>
-        private async Task Rename(SocketGuildUser user1, SocketGuildUser user2)
+        private async Task Rename(SocketGuildUser beforeUser, SocketGuildUser afterUser)
         {
-            JinroPlayer player = GetPlayer(user2);
+            JinroPlayer player = GetPlayer(afterUser);
             if (player == null)
             {
                 return;
             }
 
-            await player.Rename(user1, user2);
+            await player.Rename(beforeUser, afterUser);
         }
         /// <summary>
         /// ステータスの変更を処理します。
         /// </summary>
-        private async Task AwayChanged(SocketGuildUser user1, SocketGuildUser user2)
+        private async Task AwayChanged(SocketGuildUser beforeUser, SocketGuildUser afterUser)
         {
-            JinroPlayer player = GetPlayer(user2);
+            JinroPlayer player = GetPlayer(afterUser);
             if (player == null)
             {
                 return;
             }
 
-            await player.AwayChanged(user1, user2);
+            await player.AwayChanged(beforeUser, afterUser);
         }
 
         private async Task Command(Command command, bool single, bool gm)
