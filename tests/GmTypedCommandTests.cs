@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace DiscordJinro.Tests
@@ -55,6 +56,16 @@ namespace DiscordJinro.Tests
 
             Assert.Equal(wolf, seer.AbilityTarget.FirstOrDefault(Ability.占い));
             Assert.Equal(game.Gm, wolf.AbilityTarget.FirstOrDefault(Ability.噛み));
+        }
+
+        [Fact]
+        public async Task GmConfirmsAPlayerFromTheGmChannel()
+        {
+            JinroGame game = await fixture.Start(Job.村人, Job.村人, Job.人狼);
+            JinroPlayer alice = fixture.Player(game, "アリス");
+            Assert.False(alice.IsConfirm);
+            fixture.Post("GM", "gm", "アリス 確認");
+            Assert.True(alice.IsConfirm);
         }
     }
 }

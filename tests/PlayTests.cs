@@ -335,6 +335,14 @@ namespace DiscordJinro.Tests
         }
 
         [Fact]
+        public void VillageAndWerewolfWinsNameThePlayersCamps()
+        {
+            JinroGame game = new JinroGame();
+            Assert.Equal(new 村人().Camp, game.IsContinue(new List<JinroPlayer> { new 村人(), new 占い師() }));
+            Assert.Equal(new 狂人().Camp, game.IsContinue(new List<JinroPlayer> { new 村人(), new 人狼() }));
+        }
+
+        [Fact]
         public void AFoxAliveAtTheDecisionWinsAndOtherwiseTheGameGoesOn()
         {
             JinroGame game = new JinroGame();

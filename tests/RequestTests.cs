@@ -90,5 +90,26 @@ namespace DiscordJinro.Tests
                 }
             }
         }
+
+        [Fact]
+        public void DealingWithRequestsGivesExactlyTheDeck()
+        {
+            var deck = new List<Job> { Job.人狼, Job.村人, Job.村人, Job.占い師 };
+            for (int i = 0; i < 30; i++)
+            {
+                JinroGame game = Jinro.Instance.Game = new JinroGame();
+                ulong id = 1;
+                foreach (string name in new[] { "GM", "A", "B", "C" }) game.PlayerList.Add(new JinroPlayer(name, (int)id, id++));
+                game.GmId = 1;
+                game.JobList = new List<Job>(deck);
+                game.JobLackList = new List<Job> { Job.人狼, Job.占い師 };
+                game.PlayerList[1].RequestJob = Job.村人;
+                game.PlayerList[2].RequestJob = Job.村人;
+
+                game.DistributionProcess();
+
+                Assert.Equal(deck.OrderBy(x => x), game.PlayerList.Select(x => x.Job).OrderBy(x => x));
+            }
+        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DiscordJinro.Properties;
 using Xunit;
@@ -217,6 +218,27 @@ namespace DiscordJinro.Tests
                     Assert.False(form.Visible);
                 }
             });
+        }
+
+        [Fact]
+        public async Task ManualTimerStartAndStopAreAnnounced()
+        {
+            JinroGame game = fixture.NewGame();
+            DiscordJinroFormSettings.Default.ChbTimer = true;
+            try
+            {
+                game.TimerSet(2, 30);
+                await game.TimerStart(TimerButton.Manual);
+                fixture.Server.WaitIdle();
+                Assert.Equal(Static.Rep(GameMessages.TickStart, "2", "30"), fixture.Last("全体"));
+                await game.TimerStop(TimerButton.Manual);
+                fixture.Server.WaitIdle();
+                Assert.Equal(Static.Rep(GameMessages.TickStop, "2", "30"), fixture.Last("全体"));
+            }
+            finally
+            {
+                DiscordJinroFormSettings.Default.ChbTimer = false;
+            }
         }
     }
 }
