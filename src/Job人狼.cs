@@ -41,12 +41,12 @@ namespace DiscordJinro
 			string newLine = GameMessages.Line;
 			newLine = Static.Add(newLine, Static.Rep(GameMessages.ChannelCaptionJob, Job));
 
-			string works = " ";
+			string friendNames = " ";
 			foreach (JinroPlayer item in FriendList)
 			{
-				works += "「" + item.MensionName + "」さん ";
+				friendNames += "「" + item.MensionName + "」さん ";
 			}
-			newLine = Static.Add(newLine, $"・{JobFriend}は{works}です");
+			newLine = Static.Add(newLine, $"・{JobFriend}は{friendNames}です");
 			await Message(newLine);
 		}
 		#endregion
@@ -83,12 +83,12 @@ namespace DiscordJinro
 			newLine = Static.Add(newLine, $"夜時間になりました　{"時間切れ"}まで仲間同士で会話できます");
 			if (Day > StartDay)
 			{
-				string works = " ";
+				string friendNames = " ";
 				foreach (JinroPlayer item in AliveFriendList)
 				 {
-					 works += "「" + item.MensionName + "」さん ";
+					 friendNames += "「" + item.MensionName + "」さん ";
 				 }
-				 newLine = Static.Add(newLine, $"生存している仲間は{works}です");
+				 newLine = Static.Add(newLine, $"生存している仲間は{friendNames}です");
 			}
 
 			if (Day == StartDay)

@@ -26,13 +26,13 @@ namespace DiscordJinro
         {
             string text = GameMessages.Line;
             text = Static.Add(text, Static.Rep(GameMessages.ChannelCaptionJob, Job));
-            string jobFriend = " ";
+            string friendNames = " ";
             foreach (JinroPlayer friend in FriendList)
             {
-                jobFriend = jobFriend + "「" + friend.MensionName + "」さん ";
+                friendNames = friendNames + "「" + friend.MensionName + "」さん ";
             }
 
-            text = Static.Add(text, $"・{JobFriend}は{jobFriend}です");
+            text = Static.Add(text, $"・{JobFriend}は{friendNames}です");
             await Message(text);
         }
 
@@ -46,13 +46,13 @@ namespace DiscordJinro
             string text = "夜時間になりました　時間切れまで仲間同士で会話できます";
             if (Day > StartDay)
             {
-                string text2 = " ";
+                string friendNames = " ";
                 foreach (JinroPlayer aliveFriend in AliveFriendList)
                 {
-                    text2 = text2 + "「" + aliveFriend.MensionName + "」さん ";
+                    friendNames = friendNames + "「" + aliveFriend.MensionName + "」さん ";
                 }
 
-                text = Static.Add(text, "生存している仲間は" + text2 + "です");
+                text = Static.Add(text, "生存している仲間は" + friendNames + "です");
             }
 
             await Message(text);

@@ -43,14 +43,14 @@ namespace DiscordJinro
 			// has no allies to learn.
 			if (JobFriendList.Count >= 2)
 			{
-				 string works = " ";
+				 string friendNames = " ";
 				 foreach (JinroPlayer item in JobFriendList)
 				 {
-					 works += "「" + item.Name + "」さん ";
+					 friendNames += "「" + item.Name + "」さん ";
 				 }
 
 				 newLine = Static.Add(newLine, $"・{FriendJob}全員の名前を知ることができます");
-				 newLine = Static.Add(newLine, $"・{FriendJob}は{works}です");
+				 newLine = Static.Add(newLine, $"・{FriendJob}は{friendNames}です");
 			}
 			newLine = Static.Add(newLine, $"・占いと霊能の結果は「人狼」判定を受けます");
 			newLine = Static.Add(newLine, $"・夜時間は <#{JobChannel.Id}> で仲間同士会話ができます");

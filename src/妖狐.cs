@@ -45,14 +45,14 @@ namespace DiscordJinro
             text = Static.Add(text, "・占いと霊能の結果は「人狼ではない」判定を受けます");
             if (JobFriendList.Count >= 2)
             {
-                string text2 = " ";
+                string friendNames = " ";
                 foreach (JinroPlayer jobFriend in JobFriendList)
                 {
-                    text2 = text2 + "「" + jobFriend.Name + "」さん ";
+                    friendNames = friendNames + "「" + jobFriend.Name + "」さん ";
                 }
 
                 text = Static.Add(text, $"・{FriendJob}全員の名前を知ることができます");
-                text = Static.Add(text, $"・{FriendJob}は{text2}です");
+                text = Static.Add(text, $"・{FriendJob}は{friendNames}です");
                 text = Static.Add(text, $"・夜時間は <#{JobChannel.Id}> で仲間同士会話ができます");
             }
 

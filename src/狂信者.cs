@@ -22,10 +22,10 @@ namespace DiscordJinro
             text = Static.Add(text, "・占いと霊能の結果は「人狼ではない」判定を受けます");
             if (JobFriendList.Count > 0)
             {
-                string text2 = " ";
+                string friendNames = " ";
                 foreach (JinroPlayer jobFriend in JobFriendList)
                 {
-                    text2 = text2 + "「" + jobFriend.Name + "」さん ";
+                    friendNames = friendNames + "「" + jobFriend.Name + "」さん ";
                 }
 
                 if (JobFriendList.Count == 1)
@@ -37,7 +37,7 @@ namespace DiscordJinro
                     text = Static.Add(text, $"・{FriendJob}全員の名前を知ることができます");
                 }
 
-                text = Static.Add(text, $"・{FriendJob}は{text2}です");
+                text = Static.Add(text, $"・{FriendJob}は{friendNames}です");
             }
 
             // The option to overhear werewolf chat applies to this role as it does to the plain

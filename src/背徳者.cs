@@ -26,10 +26,10 @@ namespace DiscordJinro
             // Names each fox; the wording switches between the single and plural forms.
             if (JobFriendList.Count > 0)
             {
-                string text2 = " ";
+                string friendNames = " ";
                 foreach (JinroPlayer jobFriend in JobFriendList)
                 {
-                    text2 = text2 + "「" + jobFriend.Name + "」さん ";
+                    friendNames = friendNames + "「" + jobFriend.Name + "」さん ";
                 }
 
                 if (JobFriendList.Count == 1)
@@ -41,7 +41,7 @@ namespace DiscordJinro
                     text = Static.Add(text, $"・{FriendJob}全員の名前を知ることができます");
                 }
 
-                text = Static.Add(text, $"・{FriendJob}は{text2}です");
+                text = Static.Add(text, $"・{FriendJob}は{friendNames}です");
             }
 
             // With zero foxes the follower is told they will die at the first morning, since no
