@@ -69,7 +69,7 @@ namespace DiscordJinro
 		public override async System.Threading.Tasks.Task VoteMessage()
 		{
 			if (IsDead) return;
-			Ability pc = Ability.投票;
+			Ability ability = Ability.投票;
 			if (VoteCount == 1 || GameSettings.RevoteRunoff)
 			{
 				string message = GameMessages.Line;
@@ -78,7 +78,7 @@ namespace DiscordJinro
 				string voteTargetText = "";
 				foreach (JinroPlayer votePlayer in VotePlayerList)
 				{
-					voteTargetText = $"{voteTargetText}\n{pc}→{votePlayer.Name}";
+					voteTargetText = $"{voteTargetText}\n{ability}→{votePlayer.Name}";
 				}
 				message = Static.Add(message, Static.Rep(GameMessages.VoteTarget, voteTargetText));
 				await Message(message);
@@ -98,10 +98,10 @@ namespace DiscordJinro
 		{
 			if (Time == Time.投票 && IsAlive)
 			{
-				Ability pc = Ability.投票;
-				if (AbilityTarget.HasNot(pc))
+				Ability ability = Ability.投票;
+				if (AbilityTarget.HasNot(ability))
 				{
-					string message = Static.Rep(GameMessages.AbilityReminder, MensionName, pc);
+					string message = Static.Rep(GameMessages.AbilityReminder, MensionName, ability);
 					await Message(message);
 				}
 			}
@@ -113,22 +113,22 @@ namespace DiscordJinro
 		/// </summary>
 		public override async System.Threading.Tasks.Task Command(Command command)
 		{
-			Ability pc = command.Ability;
+			Ability ability = command.Ability;
 			if (Time == Time.開始前)
 			{
-				if (pc == Ability.希望) await Request(command);
+				if (ability == Ability.希望) await Request(command);
 			}
 			else if (Time == Time.配布)
 			{
 				if (Away == Away.離席) await 復帰();
-				else if (pc == Ability.離席) await 離席();
+				else if (ability == Ability.離席) await 離席();
 				else await 確認(command);
 			}
 			else
 			{
 				if (Away == Away.離席) await 復帰();
-				else if (pc == Ability.離席) await 離席();
-				else if (pc == Ability.投票) await 投票(command);
+				else if (ability == Ability.離席) await 離席();
+				else if (ability == Ability.投票) await 投票(command);
 				else await JobCommand(command);
 			}
 		}
@@ -139,12 +139,12 @@ namespace DiscordJinro
 		/// </summary>
 		async System.Threading.Tasks.Task 確認(Command command)
 		{
-			Ability pc = Ability.確認;
-			bool gm = command.IsGm;
+			Ability ability = Ability.確認;
+			bool isGm = command.IsGm;
 			if (Time != Time.配布) return;
-			if (AbilityTarget.Has(pc)) return;
-			if (!gm && Channel != command.MessageChannel) return;
-			AbilityTarget.Add(pc, this);
+			if (AbilityTarget.Has(ability)) return;
+			if (!isGm && Channel != command.MessageChannel) return;
+			AbilityTarget.Add(ability, this);
 			if (IsNotGm)
 			{
 				Log(Static.Rep(GameGmMessages.ConfirmOk, Name), "");
@@ -157,14 +157,14 @@ namespace DiscordJinro
 			// When the last player confirms, the game may auto-advance. A GM-issued command sets a
 			// flag instead of calling Progress directly.
 			PlayerInfo();
-			if (PlayerList.All(x => x.AbilityTarget.Has(pc)))
+			if (PlayerList.All(x => x.AbilityTarget.Has(ability)))
 			{
 				string logMessage = GameGmMessages.ConfirmAllOk;
 				if (!ApplicationSettings.ProgressConfirm) logMessage = Static.Add(logMessage, GameGmMessages.Progress);
 				LogInformation(logMessage);
 				if (ApplicationSettings.ProgressConfirm)
 				{
-					if (gm) IsProgressLoop = true;
+					if (isGm) IsProgressLoop = true;
 					else await JinroGame.Progress(Time.開始前);
 				}
 			}
@@ -212,10 +212,10 @@ namespace DiscordJinro
 		/// </summary>
 		async System.Threading.Tasks.Task 投票(Command command)
 		{
-			Ability pc = Ability.投票;
+			Ability ability = Ability.投票;
 			JinroPlayer oldTarget = VoteTargetList.LastOrDefault();
 			JinroPlayer newTarget = command.Target;
-			bool gm = command.IsGm;
+			bool isGm = command.IsGm;
 			// A vote counts only when issued from the player's own channel, whether typed or sent
 			// by the GM.
 			if (Channel != command.Channel) return;
@@ -225,7 +225,7 @@ namespace DiscordJinro
 			// an exception.
 			if (VotePlayerList.All(x => x.Id != newTarget?.Id))
 			{
-				string text = Static.Rep(GameMessages.AbilityErrorTarget, pc);
+				string text = Static.Rep(GameMessages.AbilityErrorTarget, ability);
 				await Message(text);
 				return;
 			}
@@ -238,13 +238,13 @@ namespace DiscordJinro
 			{
 				newTarget.VoteReceiveList.Add(this);
 				VoteTargetList.Add(newTarget);
-				AbilityTarget.Add(pc, newTarget);
+				AbilityTarget.Add(ability, newTarget);
 				int remainPlayerCount = AlivePlayerList.Count(x => x.VoteTargetList.Count < VoteCount);
 				if(DiscordJinroFormSettings.TsmiVote >= 0) PlayerInfo();
 				Log(Static.Rep(GameGmMessages.Vote, Name, newTarget.Name, newTarget.VoteReceiveList.Count, remainPlayerCount), "");
-				string systemMessage = Static.Rep(GameMessages.AbilityTarget, Name, pc, newTarget.Name);
+				string systemMessage = Static.Rep(GameMessages.AbilityTarget, Name, ability, newTarget.Name);
 				LogSubmit(systemMessage);
-				string message = Static.Rep(GameMessages.AbilityReceipt, pc);
+				string message = Static.Rep(GameMessages.AbilityReceipt, ability);
 				message = Static.Add(message, systemMessage);
 				await Message(message);
 			}
@@ -254,15 +254,15 @@ namespace DiscordJinro
 				// ballot list, ability targets) so their counts stay equal.
 				oldTarget.VoteReceiveList.Remove(this);
 				VoteTargetList.RemoveAt(VoteTargetList.Count - 1);
-				AbilityTarget.Remove(pc, oldTarget);
+				AbilityTarget.Remove(ability, oldTarget);
 				newTarget.VoteReceiveList.Add(this);
 				VoteTargetList.Add(newTarget);
-				AbilityTarget.Add(pc, newTarget);
+				AbilityTarget.Add(ability, newTarget);
 				int remainPlayerCount = AlivePlayerList.Count(x => x.VoteTargetList.Count < VoteCount);
 				Log(Static.Rep(GameGmMessages.VoteChange, Name, newTarget.Name, newTarget.VoteReceiveList.Count, remainPlayerCount, oldTarget.Name), "");
-				string systemMessage = Static.Rep(GameMessages.AbilityTargetChanged, Name, pc, newTarget.Name, oldTarget.Name);
+				string systemMessage = Static.Rep(GameMessages.AbilityTargetChanged, Name, ability, newTarget.Name, oldTarget.Name);
 				LogSubmit(systemMessage);
-				string message = Static.Rep(GameMessages.AbilityReceiptChanged, pc);
+				string message = Static.Rep(GameMessages.AbilityReceiptChanged, ability);
 				message = Static.Add(message, systemMessage);
 				await Message(message);
 			}
@@ -277,7 +277,7 @@ namespace DiscordJinro
 				LogInformation(logMessage);
 				if (ApplicationSettings.ProgressVote)
 				{
-					if (gm) IsProgressLoop = true;
+					if (isGm) IsProgressLoop = true;
 					else await JinroGame.Progress(Time.開始前);
 				}
 			}
