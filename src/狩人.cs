@@ -84,15 +84,15 @@ namespace DiscordJinro
             }
             else
             {
-                string text2 = "";
+                string list = "";
                 foreach (JinroPlayer abilityTargetPlayer in AbilityTargetPlayerList)
                 {
-                    text2 = $"{text2}\n{ability}→{abilityTargetPlayer.Name}";
+                    list = $"{list}\n{ability}→{abilityTargetPlayer.Name}";
                 }
 
                 text = Static.Add(text, Static.Rep(GameMessages.AbilityDay, Day, MensionName));
                 text = Static.Add(text, Static.Rep(GameMessages.AbilityDayCaption, ability, ability));
-                text = Static.Add(text, Static.Rep(GameMessages.AbilityCaptionTarget, text2));
+                text = Static.Add(text, Static.Rep(GameMessages.AbilityCaptionTarget, list));
             }
 
             await Message(text);
@@ -114,9 +114,8 @@ namespace DiscordJinro
         private async Task 護衛(Command command)
         {
             Ability ability = Ability.護衛;
-            JinroPlayer targetOld = AbilityTarget.FirstOrDefault(ability);
+            JinroPlayer oldTarget = AbilityTarget.FirstOrDefault(ability);
             JinroPlayer newTarget = command.Target;
-            _ = command.IsGm;
             // Commands only count when sent in this player's own role channel.
             if (Channel != command.Channel)
             {
@@ -149,8 +148,8 @@ namespace DiscordJinro
             // night.
             if (AbilityTargetPlayerList.All((JinroPlayer x) => x != newTarget))
             {
-                string s = Static.Rep(GameMessages.AbilityErrorTarget, ability);
-                await Message(command.MessageChannel, s);
+                string message = Static.Rep(GameMessages.AbilityErrorTarget, ability);
+                await Message(command.MessageChannel, message);
                 return;
             }
 
@@ -164,19 +163,19 @@ namespace DiscordJinro
                     BeforeGuard = newTarget;
                 }
 
-                string text = Static.Rep(GameMessages.AbilityTarget, Name, ability, newTarget.Name);
-                string text2 = Static.Rep(GameMessages.AbilityReceipt, ability);
-                text2 = Static.Add(text2, text);
-                Log(text, "");
-                LogSubmit(text);
-                await Message(text2);
+                string messageLog = Static.Rep(GameMessages.AbilityTarget, Name, ability, newTarget.Name);
+                string messageSecret = Static.Rep(GameMessages.AbilityReceipt, ability);
+                messageSecret = Static.Add(messageSecret, messageLog);
+                Log(messageLog, "");
+                LogSubmit(messageLog);
+                await Message(messageSecret);
             }
-            else if (targetOld != null)
+            else if (oldTarget != null)
             {
                 // Undoes the old target in all three stores before adding the new one, so the
                 // target never holds two guards from this player.
-                targetOld.AbilityReceive.Remove(ability, this);
-                AbilityTarget.Remove(ability, targetOld);
+                oldTarget.AbilityReceive.Remove(ability, this);
+                AbilityTarget.Remove(ability, oldTarget);
                 // Drops the last log entry, which is tonight's earlier choice.
                 AbilityLogList[ability].RemoveAt(AbilityLogList[ability].Count - 1);
                 newTarget.AbilityReceive.Add(ability, this);
@@ -187,12 +186,12 @@ namespace DiscordJinro
                     BeforeGuard = newTarget;
                 }
 
-                string text = Static.Rep(GameMessages.AbilityTargetChanged, Name, ability, newTarget.Name, targetOld.Name);
-                string text2 = Static.Rep(GameMessages.AbilityReceiptChanged, ability);
-                text2 = Static.Add(text2, text);
-                Log(text, "");
-                LogSubmit(text);
-                await Message(text2);
+                string messageLog = Static.Rep(GameMessages.AbilityTargetChanged, Name, ability, newTarget.Name, oldTarget.Name);
+                string messageSecret = Static.Rep(GameMessages.AbilityReceiptChanged, ability);
+                messageSecret = Static.Add(messageSecret, messageLog);
+                Log(messageLog, "");
+                LogSubmit(messageLog);
+                await Message(messageSecret);
             }
 
             PlayerInfo();
