@@ -44,11 +44,11 @@ namespace DiscordJinro
                 Status = Status.噛;
                 MessageBufferList.Add(Static.Rep(GameMessages.DeadBite, Name));
                 // Only the first recorded biter is taken along, even if several attacked.
-                JinroPlayer jinroPlayer = AbilityReceive.FirstOrDefault(Ability.噛み);
-                if (jinroPlayer != null)
+                JinroPlayer biter = AbilityReceive.FirstOrDefault(Ability.噛み);
+                if (biter != null)
                 {
-                    jinroPlayer.Status = Status.道連a;
-                    MessageBufferList.Add(Static.Rep(GameMessages.DeadBite, jinroPlayer.Name));
+                    biter.Status = Status.道連a;
+                    MessageBufferList.Add(Static.Rep(GameMessages.DeadBite, biter.Name));
                 }
             }
         }
@@ -76,12 +76,12 @@ namespace DiscordJinro
             }
 
             // Random pick among survivors; if nobody else is alive, no one is taken.
-            JinroPlayer jinroPlayer = AlivePlayerList.OrderBy(x => Guid.NewGuid()).FirstOrDefault();
-            if (jinroPlayer != null)
+            JinroPlayer target = AlivePlayerList.OrderBy(x => Guid.NewGuid()).FirstOrDefault();
+            if (target != null)
             {
-                jinroPlayer.Status = Status.道連b;
-                AbilityTarget.Add(ability, jinroPlayer);
-                MessageBufferList.Add(Static.Rep(GameMessages.DeadCompany, jinroPlayer.Name));
+                target.Status = Status.道連b;
+                AbilityTarget.Add(ability, target);
+                MessageBufferList.Add(Static.Rep(GameMessages.DeadCompany, target.Name));
             }
         }
     }
