@@ -43,9 +43,9 @@ namespace DiscordJinro
 
             if (Day == StartDay)
             {
-                string format = GameMessages.Line;
-                format = Static.Add(format, "次の夜以降 このチャンネルに霊能結果が表示されます");
-                await Message(format);
+                string message = GameMessages.Line;
+                message = Static.Add(message, "次の夜以降 このチャンネルに霊能結果が表示されます");
+                await Message(message);
                 return;
             }
 
@@ -60,21 +60,21 @@ namespace DiscordJinro
             string text = GameMessages.Line;
             text = Static.Add(text, Static.Rep(GameMessages.AbilityReceipt, ability));
             text = Static.Add(text, Static.Rep(GameMessages.AbilityTarget, Name, ability, votePlayer.Name));
-            string text2 = "";
+            string result = "";
             // Only the werewolf role reads black; madmen, foxes and followers read white.
             if (votePlayer.Job == Job.人狼)
             {
-                text2 = $"{ability}結果： {votePlayer.Name} さんは {Job.人狼} でした (黒●)";
-                text = Static.Add(text, text2);
+                result = $"{ability}結果： {votePlayer.Name} さんは {Job.人狼} でした (黒●)";
+                text = Static.Add(text, result);
             }
             else
             {
-                text2 = $"{ability}結果： {votePlayer.Name} さんは {Job.人狼} ではありませんでした (白○)";
-                text = Static.Add(text, text2);
+                result = $"{ability}結果： {votePlayer.Name} さんは {Job.人狼} ではありませんでした (白○)";
+                text = Static.Add(text, result);
             }
 
-            Log(text2, "");
-            LogSubmit(text2);
+            Log(result, "");
+            LogSubmit(result);
             await Message(text);
         }
     }
