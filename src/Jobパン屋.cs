@@ -20,7 +20,7 @@ namespace DiscordJinro
         {
             // Checks any living player holding the role, so with several bakers the bread
             // continues until the last one dies.
-            if (AlivePlayerList.Any((JinroPlayer x) => x.Job == Job))
+            if (AlivePlayerList.Any(x => x.Job == Job))
             {
                 string[] array = new string[8]
                 {

@@ -29,7 +29,7 @@ namespace DiscordJinro
 
             // Checks every dealt player, not just the living, to warn of a game with no
             // werewolves.
-            if (PlayerList.All((JinroPlayer x) => x.Job != Job.人狼))
+            if (PlayerList.All(x => x.Job != Job.人狼))
             {
                 text = Static.Add(text, "・GMの無慈悲な設定により人狼が最初からいませんので");
                 text = Static.Add(text, "　朝になった瞬間にあなたの敗北が確定します");

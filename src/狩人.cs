@@ -146,7 +146,7 @@ namespace DiscordJinro
 
             // Reference comparison: the target must be one of the player objects offered this
             // night.
-            if (AbilityTargetPlayerList.All((JinroPlayer x) => x != newTarget))
+            if (AbilityTargetPlayerList.All(x => x != newTarget))
             {
                 string message = Static.Rep(GameMessages.AbilityErrorTarget, ability);
                 await Message(command.MessageChannel, message);
