@@ -22,7 +22,7 @@ namespace DiscordJinro
             // continues until the last one dies.
             if (AlivePlayerList.Any(x => x.Job == Job))
             {
-                string[] array = new string[8]
+                string[] breads = new string[8]
                 {
                     "フライパン",
                     "あんパン",
@@ -36,12 +36,11 @@ namespace DiscordJinro
                 string format = string.Format("{0}が %VALUE% を焼いてくれたそうです", Job);
                 // Shuffling by fresh GUIDs and taking the first picks one of the eight names at
                 // random; the list is never empty.
-                MessageBufferExtList.Add(Static.Rep(format, array.OrderBy(x => System.Guid.NewGuid()).FirstOrDefault()));
+                MessageBufferExtList.Add(Static.Rep(format, breads.OrderBy(x => System.Guid.NewGuid()).FirstOrDefault()));
             }
             else
             {
-                string item = "今日からはもうおいしいパンが食べられません";
-                MessageBufferExtList.Add(item);
+                MessageBufferExtList.Add("今日からはもうおいしいパンが食べられません");
             }
 
             // Awaits a no-op so the async override completes.
