@@ -36,8 +36,7 @@ namespace DiscordJinro
 		}
 		public override async Task DistributionMessage()
 		{
-			string newLine;
-			newLine = string.Empty;
+			string newLine = string.Empty;
 
 			// Names are listed only when there are at least two werewolves, since a lone werewolf
 			// has no allies to learn.

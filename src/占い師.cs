@@ -34,8 +34,7 @@ namespace DiscordJinro
 
 		public override async Task DistributionMessage()
 		{
-			string newLine;
-			newLine = string.Empty;
+			string newLine = string.Empty;
 			newLine = Static.Add(newLine, $"・夜時間に一度 自分以外の生存者を指定して人狼判定ができます");
 			newLine = Static.Add(newLine, $"・{Job.人狼}は「人狼」 それ以外の役職は全て「人狼ではない」と判定されます");
 			// The fox note is shown only when a fox is in play this game.

@@ -24,8 +24,7 @@ namespace DiscordJinro
 		/// </summary>
 		public override async System.Threading.Tasks.Task DistributionMessage()
 		{
-			string message;
-			message = "";
+			string message = "";
 			message = Static.Add(message, "・能力はありません");
 			await DistributionMessage(message);
 		}
@@ -35,8 +34,7 @@ namespace DiscordJinro
 		/// </summary>
 		public async System.Threading.Tasks.Task DistributionMessage(string jobCaption)
 		{
-			string message;
-			message = GameMessages.Line;
+			string message = GameMessages.Line;
 			message = Static.Add(message, Static.Rep(GameMessages.Job, MensionName, Job, Camp));
 			message = Static.Add(message, jobCaption);
 			if (IsNotGm)
