@@ -42,9 +42,9 @@ namespace DiscordJinro
 			newLine = Static.Add(newLine, Static.Rep(GameMessages.ChannelCaptionJob, Job));
 
 			string friendNames = " ";
-			foreach (JinroPlayer item in FriendList)
+			foreach (JinroPlayer friend in FriendList)
 			{
-				friendNames += "「" + item.MensionName + "」さん ";
+				friendNames += "「" + friend.MensionName + "」さん ";
 			}
 			newLine = Static.Add(newLine, $"・{JobFriend}は{friendNames}です");
 			await Message(newLine);
@@ -84,9 +84,9 @@ namespace DiscordJinro
 			if (Day > StartDay)
 			{
 				string friendNames = " ";
-				foreach (JinroPlayer item in AliveFriendList)
+				foreach (JinroPlayer aliveFriend in AliveFriendList)
 				 {
-					 friendNames += "「" + item.MensionName + "」さん ";
+					 friendNames += "「" + aliveFriend.MensionName + "」さん ";
 				 }
 				 newLine = Static.Add(newLine, $"生存している仲間は{friendNames}です");
 			}
