@@ -43,9 +43,9 @@ namespace DiscordJinro
 			if (JobFriendList.Count >= 2)
 			{
 				 string friendNames = " ";
-				 foreach (JinroPlayer item in JobFriendList)
+				 foreach (JinroPlayer jobFriend in JobFriendList)
 				 {
-					 friendNames += "「" + item.Name + "」さん ";
+					 friendNames += "「" + jobFriend.Name + "」さん ";
 				 }
 
 				 newLine = Static.Add(newLine, $"・{FriendJob}全員の名前を知ることができます");
@@ -233,13 +233,13 @@ namespace DiscordJinro
 			foreach (JinroPlayer jPlayer in AlivePlayerList.Where(x => x.Job == Job.狂人))
 			{
 				// Messages to 狂人 carry no sender name; messages to 狂信者 carry the speaker's name.
-				string worksMessage = GameMessages.Job04Hear + command.Text;
-				await Message(jPlayer, worksMessage);
+				string message = GameMessages.Job04Hear + command.Text;
+				await Message(jPlayer, message);
 			}
 			foreach (JinroPlayer jPlayer in AlivePlayerList.Where(x => x.Job == Job.狂信者))
 			{
-				string worksMessage = Static.Rep(GameMessages.Job08Hear, command.Player.Name) + command.Text;
-				await Message(jPlayer, worksMessage);
+				string message = Static.Rep(GameMessages.Job08Hear, command.Player.Name) + command.Text;
+				await Message(jPlayer, message);
 			}
 		}
 		#endregion
