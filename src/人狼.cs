@@ -108,7 +108,6 @@ namespace DiscordJinro
 			Ability ability = Ability.噛み;
 			JinroPlayer oldTarget = AbilityTarget.FirstOrDefault(ability);
 			JinroPlayer newTarget = command.Target;
-			bool isGm = command.IsGm;
 
 			// A bite is accepted from this player's own channel or from the shared werewolf
 			// channel.

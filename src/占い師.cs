@@ -201,7 +201,6 @@ namespace DiscordJinro
 		{
 			Ability ability = Ability.占い;
 			JinroPlayer target = command.Target;
-			bool isGm = command.IsGm;
 
 			// Commands from any channel other than this seer's own are ignored.
 			if (Channel != command.Channel) { return; }
