@@ -201,13 +201,7 @@ namespace DiscordJinro
             message = Static.Add(message, clipText);
             if (ApplicationSettings.ClipboardPlayers)
             {
-                ClipboarText = clipText;
-                // Clipboard access needs an STA thread, and Progress may run on any thread, so a
-                // dedicated one is started and joined before continuing, as for the vote count.
-                Thread thread = new Thread(ClipboardSetText);
-                thread.SetApartmentState(ApartmentState.STA);
-                thread.Start();
-                thread.Join();
+                ClipboardSetText(clipText);
             }
 
             string log = Properties.GameMessages.Line;
@@ -331,13 +325,7 @@ namespace DiscordJinro
 
             if (ApplicationSettings.ClipboardVote)
             {
-                ClipboarText = result;
-                // Clipboard access needs an STA thread, so a dedicated one is started and joined
-                // before continuing.
-                Thread thread = new Thread(ClipboardSetText);
-                thread.SetApartmentState(ApartmentState.STA);
-                thread.Start();
-                thread.Join();
+                ClipboardSetText(result);
             }
 
             string resultBuffer = "";

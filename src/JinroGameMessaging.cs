@@ -1,6 +1,7 @@
 using Discord;
 using Discord.WebSocket;
 using System;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace DiscordJinro
@@ -65,6 +66,20 @@ namespace DiscordJinro
         public void ClipboardSetText()
         {
             System.Windows.Forms.Clipboard.SetText(ClipboarText);
+        }
+
+        /// <summary>
+        /// STA スレッドでクリップボードに文字列をセットします。
+        /// </summary>
+        public void ClipboardSetText(string text)
+        {
+            ClipboarText = text;
+            // Clipboard access needs an STA thread, and Progress may run on any thread, so a
+            // dedicated one is started and joined before continuing.
+            Thread thread = new Thread(ClipboardSetText);
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
         }
     }
 }
